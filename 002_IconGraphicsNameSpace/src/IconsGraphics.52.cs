@@ -1,0 +1,6 @@
+namespace IconGraphicsNameSpace
+{
+	public partial class IconsGraphics : IconGraphicsNameSpace.Common, IconGraphicsNameSpace.IAIGraphicObject
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Zalrotor.Scope.UI.CommonControls
+{
+  /// <summary>DE Button Types</summary>
+  /// <SubModule>CC</SubModule>
+  public enum ButtonTypes
+  {
+    /// <summary>Action type button</summary>
+    Action = 0,
+
+    /// <summary>Navigation Button type</summary>
+    Navigation,
+
+    /// <summary>Apply Button type</summary>
+    Apply,
+
+    /// <summary>Notifier Button type</summary>
+    Notifier,
+
+    /// <summary>Stop Button type</summary>
+    Stop
+  }
+}
