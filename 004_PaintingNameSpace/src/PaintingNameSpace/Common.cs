@@ -5,7 +5,11 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
 
+#if ICON_GRAPHICS
+namespace IconGraphicsNameSpace {
+#else
 namespace PaintingNameSpace {
+#endif
 
 	/// <summary>
 	/// AIGraphicObject の共通実装部

@@ -4,7 +4,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Collections;
 
+#if ICON_GRAPHICS
+namespace IconGraphicsNameSpace {
+#else
 namespace PaintingNameSpace {
+#endif
 
 	/// <summary>
 	/// RegionEx は GDI+ の Region 用の拡張モジュールです。
