@@ -1,13 +1,9 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Design;
-using System.Windows.Forms;
+using PaintingNameSpace;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
-using AIGEOSDBClientGfxObjects_V1_0;
-using DialogControls_V2_0;
-using ICommonControl_V3_2;
-using IImageManager_V3_2;
 
 namespace LargeButtonNameSpace
 {

@@ -3,13 +3,14 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
+using PaintingNameSpace;
 
 namespace LargeButtonNameSpace
 {
-  public partial class btnGraphicsLarge : LargeButtonNameSpace.Common, IAIGraphicObject
+  public partial class btnGraphicsLarge : PaintingNameSpace.Common, IAIGraphicObject
   {
     // *** START BUTTONDOWN ***
-    public partial class buttonDwnInfo : LargeButtonNameSpace.Common, IAIGraphicObject
+    public partial class buttonDwnInfo : PaintingNameSpace.Common, IAIGraphicObject
     {
       public override void Paint(Graphics g, Matrix t)
       {
@@ -178,7 +179,7 @@ namespace LargeButtonNameSpace
 
 
     // *** START BUTTONUP ***
-    public class buttonUpInfo : LargeButtonNameSpace.Common, IAIGraphicObject
+    public class buttonUpInfo : PaintingNameSpace.Common, IAIGraphicObject
     {
       /// <summary>
       /// Raised-state shape; it starts visible, unlike the stop shape, which starts hidden.

@@ -4,6 +4,7 @@ namespace LargeButtonNameSpace
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
+    using PaintingNameSpace;
 
     public partial class btnGraphicsLarge : Common, IAIGraphicObject
     {

@@ -3,9 +3,8 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using ImageManager;
+using PaintingNameSpace;
 using System.Collections;
-using System.Windows.Forms;
 
 namespace LargeButtonNameSpace
 {

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Collections;
-using System.Windows.Forms;
-using System.Design;
-using Zalrotor.Tekscope.ControlConstants;
+using PaintingNameSpace;
 
 namespace LargeButtonNameSpace
 {

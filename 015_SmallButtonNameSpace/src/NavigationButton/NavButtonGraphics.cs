@@ -5,6 +5,7 @@ namespace NavigationButton
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
+    using PaintingNameSpace;
     
     /// <summary>
     /// Root of a three-part button drawing. The parts are the pressed look (button_down), the

@@ -1,16 +1,11 @@
 using System;
-using System.Windows;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
 using System.Security.Cryptography;
 using System.CodeDom.Compiler;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
-using Common;
 using System.Drawing.Drawing2D;
-using IAIImage;
-using ControlsInterface;
 
 namespace PaintingNameSpace {
 //===========================================================================================

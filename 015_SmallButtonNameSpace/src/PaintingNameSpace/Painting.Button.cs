@@ -6,7 +6,7 @@ using System.Drawing.Text;
 
 namespace PaintingNameSpace
 {
-	public class btnGraphics : Common, IAIGraphicObject
+	public partial class btnGraphics : Common, IAIGraphicObject
 	{
 		public class BW_Button_DisabledInfo : Common, IAIGraphicObject
 		{

@@ -2,51 +2,8 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Windows.Forms;
 
 
-using Common = Beltara.AI.Graphics.GraphicObject.Common;
-using AnalogDeclaration = Beltara.AI.Graphics.Parameter.AnalogDeclaration;
-using BoolStates = Beltara.AI.Graphics.Parameter.BoolStates;
-using Client = Beltara.AI.Graphics.Parameter.Client;
-using Declaration = Beltara.AI.Graphics.Parameter.Declaration;
-using MeasDeclaration = Beltara.AI.Graphics.Parameter.MeasDeclaration;
-using MeasStates = Beltara.AI.Graphics.Parameter.MeasStates;
-using MeasurementMap = Beltara.AI.Graphics.Parameter.MeasurementMap;
-using MeasurementMapEntry = Beltara.AI.Graphics.Parameter.MeasurementMapEntry;
-using ModeMap = Beltara.AI.Graphics.Parameter.ModeMap;
-using Parameter = Beltara.AI.Graphics.Parameter.Parameter;
-using ParameterList = Beltara.AI.Graphics.Parameter.ParameterList;
-using ParameterListEnumerator = Beltara.AI.Graphics.Parameter.ParameterListEnumerator;
-using ParameterMap = Beltara.AI.Graphics.Parameter.ParameterMap;
-using ParameterMapEntry = Beltara.AI.Graphics.Parameter.ParameterMapEntry;
-using ParameterMapEnumerator = Beltara.AI.Graphics.Parameter.ParameterMapEnumerator;
-using QueueProcessor = Beltara.AI.Graphics.Parameter.QueueProcessor;
-using ReqAttribute = Beltara.AI.Graphics.Parameter.ReqAttribute;
-using Selection = Beltara.AI.Graphics.Parameter.Selection;
-using SelectionList = Beltara.AI.Graphics.Parameter.SelectionList;
-using StringAnalogDeclaration = Beltara.AI.Graphics.Parameter.StringAnalogDeclaration;
-using StringDeclaration = Beltara.AI.Graphics.Parameter.StringDeclaration;
-using StringParameter = Beltara.AI.Graphics.Parameter.StringParameter;
-using BaseDeclaration = Beltara.AI.Graphics.Parameter.BaseDeclaration;
-using DeclarationReference = Beltara.AI.Graphics.Parameter.DeclarationReference;
-using DeclarationTypes = Beltara.AI.Graphics.Parameter.DeclarationTypes;
-using DiscreteDeclaration = Beltara.AI.Graphics.Parameter.DiscreteDeclaration;
-using InputQueueElem = Beltara.AI.Graphics.Parameter.InputQueueElem;
-using ParameterFactory = Beltara.AI.Graphics.Parameter.ParameterFactory;
-using BoolDeclaration = Beltara.AI.Graphics.Parameter.BoolDeclaration;
-using ColorDeclaration = Beltara.AI.Graphics.Parameter.ColorDeclaration;
-using ColorStates = Beltara.AI.Graphics.Parameter.ColorStates;
-using SelectionState = Beltara.AI.Client.Common.State.Selection;
-using EventTypes = Beltara.AI.Client.Common.EventTypes;
-using AIDecoder = Beltara.AI.Client.Common.State.Decoder;
-using AIEncoder = Beltara.AI.Client.Common.State.Encoder;
-using State = Beltara.AI.Client.Common.State.State;
-using EnumeratorState = Beltara.AI.Client.Common.State.EnumerateState;
-using IndexState = Beltara.AI.Client.Common.State.IndexState;
-using ListIterator = Beltara.AI.Client.Common.State.Iterator;
-using ListState = Beltara.AI.Client.Common.State.ListState;
-using StringState = Beltara.AI.Client.Common.State.StringState;
 
 namespace PaintingNameSpace
 {

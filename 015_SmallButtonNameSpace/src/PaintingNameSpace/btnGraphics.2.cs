@@ -2,7 +2,6 @@ namespace PaintingNameSpace
 {
     using System;
     using System.Collections;
-    using Common_NameSpace;
     using System.Drawing.Drawing2D;
     using System.Drawing;
     using System.Drawing.Text;

@@ -4,12 +4,8 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Collections;
 using System.ComponentModel.Design;
-using System.Windows.Forms;
-using ICommonControl;
-using IImageManager;
-using ISDBClient;
+using PaintingNameSpace;
 
-using AllIcons;
 namespace SmallButtonNameSpace
 {
 	public partial class btnGraphicsSmall: Common, IAIGraphicObject

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 
-using Beltara.NetlistDB;
-using Beltara.Icons;
-using Beltara.Images;
-using Beltara.Generic;
+using PaintingNameSpace;
 
 namespace SmallButtonNameSpace {
 	public partial class btnGraphicsSmall : Common, IAIGraphicObject {

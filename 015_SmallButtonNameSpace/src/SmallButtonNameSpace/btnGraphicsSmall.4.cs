@@ -4,8 +4,7 @@ namespace SmallButtonNameSpace
 	using System.Collections;
 	using System.Drawing;
 	using System.Drawing.Drawing2D;
-	using AISystemDatabaseIntermediate;
-	using ISDBClient;
+	using PaintingNameSpace;
 
 	public partial class btnGraphicsSmall : Common,  IAIGraphicObject
 	{

@@ -6,6 +6,7 @@ namespace SmallButtonNameSpace {
 	using System.Drawing;
 	using System.Drawing.Drawing2D;
 	using System.Drawing.Text;
+	using PaintingNameSpace;
 	
 	#endregion
 	

@@ -3,14 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using AI.Framework.ExtensionMethods;
-using AI.Framework.DesignSurface.GraphicObjects;
-using AI.Framework.Presentation;
-using AI.Framework;
-using AI.Framework.DesignSurface;
-using AI.Framework.Attributes;
-using AI.Framework.DesignSurface.Designers;
-using AI.Framework.TreeHashing;
+using PaintingNameSpace;
 namespace SmallButtonNameSpace
 {
 	public partial class btnGraphicsSmall : Common, IAIGraphicObject

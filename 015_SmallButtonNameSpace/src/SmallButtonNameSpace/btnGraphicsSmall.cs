@@ -1,11 +1,9 @@
 using System;
-using BeltaraConstants;
+using PaintingNameSpace;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using ControlConstants;
-using Beltara.EAIGraphics;
 namespace SmallButtonNameSpace
 {
 	#region User Code

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Collections;
-using ai;
+using PaintingNameSpace;
 
 namespace SmallButtonNameSpace
 {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Win32;
-using System.Windows.Forms;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
