@@ -5,7 +5,6 @@ namespace Zalrotor.Scope.ISDBClient
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Beltara.Scope.ISDB;
-    using Zalrotor.Scope.UI.Interface;
 
     /// <summary>
     /// This class is used to connect to ISDB to retreive present values of parameters

@@ -1,5 +1,4 @@
 using System;
-using BeltaraScriptInterface;
 
 namespace Zalrotor.Scope.ISDBClient
 {
