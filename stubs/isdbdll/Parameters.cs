@@ -121,31 +121,35 @@ namespace Beltara.Scope.ISDB
         }
     }
 
-    /// <summary>A number within a range, stepped by its resolution, or one of a list of values.</summary>
-    public abstract class NumberParameter : Parameter
+    /// <summary>
+    /// A number of type T within a range, stepped by its resolution, or one of a list of values.
+    /// Its public members implement the typed interface (IShortParam, ILongParam, ...) of each kind.
+    /// </summary>
+    public abstract class NumberParameter<T> : Parameter where T : IConvertible
     {
         private double m_Value;
         private readonly double m_Min, m_Max, m_Resolution;
         private readonly double[] m_List;
-        private readonly bool m_Whole;
 
         protected NumberParameter(string name, string longLabel, string shortLabel, string units, ParameterType type,
-            bool whole, double value, double min, double max, double resolution, double[] list)
+            T value, T min, T max, T resolution, T[] list)
             : base(name, longLabel, shortLabel, units, type)
         {
-            m_Whole = whole;
-            m_Min = min;
-            m_Max = max;
-            m_Resolution = resolution;
-            m_List = list;
-            Put(value);
+            m_Min = ToDouble(min);
+            m_Max = ToDouble(max);
+            m_Resolution = ToDouble(resolution);
+            m_List = list == null ? null : Array.ConvertAll(list, ToDouble);
+            Put(ToDouble(value));
         }
 
-        internal double Min { get { return m_Min; } }
-        internal double Max { get { return m_Max; } }
-        internal double Resolution { get { return m_Resolution; } }
+        public T Value { get { return ToT(m_Value); } set { Set(value, false); } }
+        public T SyncValue { get { return ToT(m_Value); } set { Set(value, true); } }
+        public T MinRange { get { return ToT(m_Min); } }
+        public T MaxRange { get { return ToT(m_Max); } }
+        public T Resolution { get { return ToT(m_Resolution); } }
+
         internal override double Number { get { return m_Value; } }
-        internal override string Text { get { return m_Value.ToString(CultureInfo.InvariantCulture); } }
+        internal override string Text { get { return Value.ToString(CultureInfo.InvariantCulture); } }
 
         internal override bool Parse(string text)
         {
@@ -162,11 +166,13 @@ namespace Beltara.Scope.ISDB
         }
 
         /// <summary>Writes a number: to this element, or to every element for the Sync members.</summary>
-        protected void Set(double value, bool sync)
+        private void Set(T value, bool sync)
         {
-            Write(sync, p => ((NumberParameter)p).Put(value), value.ToString(CultureInfo.InvariantCulture), 0);
+            double number = ToDouble(value);
+            Write(sync, p => ((NumberParameter<T>)p).Put(number), number.ToString(CultureInfo.InvariantCulture), 0);
         }
 
+        /// <summary>Keeps the number in range, on a listed value, and of T's precision.</summary>
         private bool Put(double value)
         {
             if (double.IsNaN(value))
@@ -174,9 +180,7 @@ namespace Beltara.Scope.ISDB
             value = Math.Max(m_Min, Math.Min(m_Max, value));
             if (m_List != null)
                 value = m_List[Nearest(value)];
-            else if (m_Whole)
-                value = Math.Round(value);
-            m_Value = value;
+            m_Value = ToDouble(ToT(value));
             return true;
         }
 
@@ -188,91 +192,58 @@ namespace Beltara.Scope.ISDB
                     nearest = i;
             return nearest;
         }
+
+        private static double ToDouble(T value)
+        {
+            return value.ToDouble(CultureInfo.InvariantCulture);
+        }
+
+        private static T ToT(double value)
+        {
+            return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+        }
     }
 
-    public class ShortParameter : NumberParameter, IShortParam
+    public class ShortParameter : NumberParameter<short>, IShortParam
     {
         public ShortParameter(string name, string longLabel, string shortLabel, string units, short value, short min, short max, short resolution)
-            : base(name, longLabel, shortLabel, units, ParameterType.Short, true, value, min, max, resolution, null) { }
-
-        public short Value { get { return (short)Number; } set { Set(value, false); } }
-        public short SyncValue { get { return (short)Number; } set { Set(value, true); } }
-        public short MinRange { get { return (short)Min; } }
-        public short MaxRange { get { return (short)Max; } }
-        short IShortParam.Resolution { get { return (short)Resolution; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.Short, value, min, max, resolution, null) { }
     }
 
-    public class LongParameter : NumberParameter, ILongParam
+    public class LongParameter : NumberParameter<int>, ILongParam
     {
         public LongParameter(string name, string longLabel, string shortLabel, string units, int value, int min, int max, int resolution)
-            : base(name, longLabel, shortLabel, units, ParameterType.Int, true, value, min, max, resolution, null) { }
-
-        public int Value { get { return (int)Number; } set { Set(value, false); } }
-        public int SyncValue { get { return (int)Number; } set { Set(value, true); } }
-        public int MinRange { get { return (int)Min; } }
-        public int MaxRange { get { return (int)Max; } }
-        int ILongParam.Resolution { get { return (int)Resolution; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.Int, value, min, max, resolution, null) { }
     }
 
-    public class LongListParameter : NumberParameter, ILongListParam
+    public class LongListParameter : NumberParameter<int>, ILongListParam
     {
         public LongListParameter(string name, string longLabel, string shortLabel, string units, int value, params int[] list)
-            : base(name, longLabel, shortLabel, units, ParameterType.Int, true, value, list[0], list[list.Length - 1], 1, Array.ConvertAll(list, v => (double)v)) { }
-
-        public int Value { get { return (int)Number; } set { Set(value, false); } }
-        public int SyncValue { get { return (int)Number; } set { Set(value, true); } }
-        public int MinRange { get { return (int)Min; } }
-        public int MaxRange { get { return (int)Max; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.Int, value, list[0], list[list.Length - 1], 1, list) { }
     }
 
-    public class LongLongParameter : NumberParameter, ILongLongParam
+    public class LongLongParameter : NumberParameter<long>, ILongLongParam
     {
         public LongLongParameter(string name, string longLabel, string shortLabel, string units, long value, long min, long max, long resolution)
-            : base(name, longLabel, shortLabel, units, ParameterType.Long, true, value, min, max, resolution, null) { }
-
-        public long Value { get { return (long)Number; } set { Set(value, false); } }
-        public long SyncValue { get { return (long)Number; } set { Set(value, true); } }
-        public long MinRange { get { return (long)Min; } }
-        public long MaxRange { get { return (long)Max; } }
-        long ILongLongParam.Resolution { get { return (long)Resolution; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.Long, value, min, max, resolution, null) { }
     }
 
-    public class DoubleParameter : NumberParameter, IDoubleParam
+    public class DoubleParameter : NumberParameter<double>, IDoubleParam
     {
         public DoubleParameter(string name, string longLabel, string shortLabel, string units, double value, double min, double max, double resolution)
-            : base(name, longLabel, shortLabel, units, ParameterType.Double, false, value, min, max, resolution, null) { }
-
-        public double Value { get { return Number; } set { Set(value, false); } }
-        public double SyncValue { get { return Number; } set { Set(value, true); } }
-        public double MinRange { get { return Min; } }
-        public double MaxRange { get { return Max; } }
-        double IDoubleParam.Resolution { get { return Resolution; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.Double, value, min, max, resolution, null) { }
     }
 
-    public class DoubleListParameter : NumberParameter, IDoubleListParam
+    public class DoubleListParameter : NumberParameter<double>, IDoubleListParam
     {
         public DoubleListParameter(string name, string longLabel, string shortLabel, string units, double value, params double[] list)
-            : base(name, longLabel, shortLabel, units, ParameterType.DoubleList, false, value, list[0], list[list.Length - 1], 0, list) { }
-
-        public double Value { get { return Number; } set { Set(value, false); } }
-        public double SyncValue { get { return Number; } set { Set(value, true); } }
-        public double MinRange { get { return Min; } }
-        public double MaxRange { get { return Max; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.DoubleList, value, list[0], list[list.Length - 1], 0, list) { }
     }
 
-    /// <summary>Keeps its number at float precision, so text and value agree.</summary>
-    public class FloatParameter : NumberParameter, IFloatParam
+    public class FloatParameter : NumberParameter<float>, IFloatParam
     {
         public FloatParameter(string name, string longLabel, string shortLabel, string units, float value, float min, float max, float resolution)
-            : base(name, longLabel, shortLabel, units, ParameterType.Float, false, value, min, max, resolution, null) { }
-
-        internal override string Text { get { return Value.ToString(CultureInfo.InvariantCulture); } }
-
-        public float Value { get { return (float)Number; } set { Set(value, false); } }
-        public float SyncValue { get { return (float)Number; } set { Set(value, true); } }
-        public float MinRange { get { return (float)Min; } }
-        public float MaxRange { get { return (float)Max; } }
-        float IFloatParam.Resolution { get { return (float)Resolution; } }
+            : base(name, longLabel, shortLabel, units, ParameterType.Float, value, min, max, resolution, null) { }
     }
 
     public class StringParameter : Parameter, IStringParam
