@@ -15,8 +15,8 @@ namespace Beltara.Scope.ISDB
 {
     public abstract class Parameter : IParameter, IUnits
     {
-        internal ISDB m_Owner;
-        internal Parameter[] m_Group;
+        private ISDB m_Owner;
+        private Parameter[] m_Group;
         private long m_ID;
         private long m_Index = -1;
         private readonly string m_Name, m_LongLabel, m_ShortLabel, m_Units;
