@@ -6,7 +6,7 @@ namespace IconGraphicsNameSpace
 	using System.Drawing.Text;
 	using System.Collections;
 
-	public class IconsGraphics : Common, IAIGraphicObject
+	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
         public class __upInfo : Common, IAIGraphicObject
         {

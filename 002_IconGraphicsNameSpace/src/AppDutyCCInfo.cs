@@ -1,5 +1,4 @@
 #region Embedded AI Icons Script
-using AIIcons;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

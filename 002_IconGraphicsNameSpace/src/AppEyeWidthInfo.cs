@@ -5,12 +5,12 @@ using System.Collections;
 using System.Drawing;
 
 namespace IconGraphicsNameSpace{
-	public partial class IconsGraphics : global::Common, IAIGraphicObject
+	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
 		
 		#region 'AppEyeWidthInfo' Class
 		
-		public partial class AppEyeWidthInfo : global::Common, IAIGraphicObject
+		public partial class AppEyeWidthInfo : Common, IAIGraphicObject
 		{		
 
 			#region 'AppEyeWidthInfo' Class Constructors
@@ -144,7 +144,7 @@ namespace IconGraphicsNameSpace{
 
 		#region 'AppEyeWidthBERInfo' Class
 
-		public partial class AppEyeWidthBERInfo : global::Common, IAIGraphicObject
+		public partial class AppEyeWidthBERInfo : Common, IAIGraphicObject
 		{
 
 			#region 'AppEyeWidthBERInfo' Class Public Methods

@@ -1,6 +1,5 @@
 #region Embedded AI Icons Script
 using System;
-using AIIcons;
 using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

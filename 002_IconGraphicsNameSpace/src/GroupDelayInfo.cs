@@ -6,7 +6,7 @@ namespace IconGraphicsNameSpace
 {
     public partial class IconsGraphics
     {
-        public class GroupDelayInfo : Common, IAIGraphicObject
+        public partial class GroupDelayInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Grey copies are always painted before their black partners so the black shapes land

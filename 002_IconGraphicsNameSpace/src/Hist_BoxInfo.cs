@@ -1,9 +1,6 @@
-using size_att = AI.Var3;
-using AI;
 using System;
 using Drawing = System.Drawing;
 using Drawing2D = System.Drawing.Drawing2D;
-using Drawing2DSerialize = AIGraphics.Drawing2D;
 using Serializable = System.SerializableAttribute;
 namespace IconGraphicsNameSpace
 {

@@ -10,7 +10,7 @@ namespace IconGraphicsNameSpace
         /// Leaf icon that paints a fixed set of shapes in its own local coordinate space,
         /// positioned by the parent chain's transforms.
         /// </summary>
-        public class Hist_MinInfo : Common, IAIGraphicObject
+        public partial class Hist_MinInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Paints in this order: the grey axis, the grey bars, the same axis and grey bars

@@ -3,7 +3,7 @@ namespace IconGraphicsNameSpace {
     /// Container for the vector icons. Each nested class is one icon with its own painter, outline
     /// and transform chain.
     /// </summary>
-    public class IconsGraphics : Common, IAIGraphicObject {
+    public partial class IconsGraphics : Common, IAIGraphicObject {
         /// <summary>
         /// One icon: a grey shadow copy of the letter "n" and of a wave line, each drawn first,
         /// with a black "n" and a dark blue wave drawn on top. pathCache holds a filled-area

@@ -7,7 +7,7 @@ using System.Collections;
 
 namespace IconGraphicsNameSpace
 {
-	public class IconsGraphics:Common , IAIGraphicObject
+	public partial class IconsGraphics:Common , IAIGraphicObject
 	{
 		/// <summary>
 		/// This is one vector icon. Its geometry is fixed at construction, and it is painted layer

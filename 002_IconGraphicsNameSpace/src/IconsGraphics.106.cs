@@ -2,7 +2,7 @@ using System.Drawing.Drawing2D;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         public class Ch3Ch4Info : Common, IAIGraphicObject
         {

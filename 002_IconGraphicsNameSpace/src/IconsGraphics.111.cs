@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
-using AIFileReaderNamespace;
 namespace IconGraphicsNameSpace {
 	#region Class IconsGraphics 
 	public partial class IconsGraphics : Common, IAIGraphicObject {

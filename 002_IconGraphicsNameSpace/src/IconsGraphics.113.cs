@@ -6,7 +6,7 @@ using System.Collections;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         #region Log_e
 

@@ -9,7 +9,7 @@ namespace IconGraphicsNameSpace
         /// <summary>
         /// 代表一个名为“Log_y”的图形对象，继承自Common类并实现了IAIGraphicObject接口。
         /// </summary>
-        public class Log_yInfo : Common, IAIGraphicObject
+        public partial class Log_yInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// 绘制当前图形到指定的Graphics上下文中。

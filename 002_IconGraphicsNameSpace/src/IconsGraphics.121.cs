@@ -3,7 +3,7 @@ namespace IconGraphicsNameSpace
     /// <summary>
     /// Summary description for IconsGraphics.
     /// </summary>
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         /// <summary>
         /// Draws the "acos" label as filled outlines: every figure is painted first in opaque grey
@@ -12,7 +12,7 @@ namespace IconGraphicsNameSpace
         /// 39.510742). The lower shape's shadow sits 0.916 right and 0.25 down (50.92578 -
         /// 50.009766, 47.59424 - 47.34424). Moving one layer means changing both copies.
         /// </summary>
-        public class acosInfo : Common, IAIGraphicObject
+        public partial class acosInfo : Common, IAIGraphicObject
         {
             public override void Paint(System.Drawing.Graphics g, System.Drawing.Drawing2D.Matrix t)
             {

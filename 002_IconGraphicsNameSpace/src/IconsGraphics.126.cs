@@ -7,13 +7,13 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 #endregion
 namespace IconGraphicsNameSpace {
-    public class IconsGraphics : Common, IAIGraphicObject {
+    public partial class IconsGraphics : Common, IAIGraphicObject {
         /// <summary>
         /// Paints one fixed icon: a row of grey bars with a grey and a black frame, a small
         /// two-tone mark near the top right, and a row of dark-blue bars painted last. All geometry
         /// is literal, in the icon's own units.
         /// </summary>
-        public class Hist_boxInfo : Common, IAIGraphicObject {
+        public partial class Hist_boxInfo : Common, IAIGraphicObject {
           /// <summary>
           /// Draws onto g with the icon's transform applied. The transform is put back at the end,
           /// but any smoothing mode or text hint set here stays on g after the method returns.

@@ -4,8 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
 
-using AIImagesLibSpace;
-using CommonNamespace;
 
 namespace IconGraphicsNameSpace
 {

@@ -6,7 +6,7 @@ namespace IconGraphicsNameSpace
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
     
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         #region Ref_histInfo
 
@@ -16,7 +16,7 @@ namespace IconGraphicsNameSpace
         /// shape drawn over a grey twin set slightly down and to the right, so the grey reads as a
         /// shadow.
         /// </summary>
-        public class Ref_histInfo : Common, IAIGraphicObject
+        public partial class Ref_histInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// A routine to draw the icon.
@@ -512,7 +512,7 @@ namespace IconGraphicsNameSpace
         /// pathCache: a frame, vertical and horizontal bars forming a grid, and a row of short
         /// dashes.
         /// </summary>
-        public class ScreenInfo : Common, IAIGraphicObject
+        public partial class ScreenInfo : Common, IAIGraphicObject
         {
             public ScreenInfo(IAIGraphicObject parentObj)
             {
@@ -619,6 +619,7 @@ namespace IconGraphicsNameSpace
                 }
             }
 
+#if false // Children and Name are IconsGraphics.133.cs's
             /// <summary>The Children of the objects.</summary>
             public override IAIGraphicObject[] Children
             {
@@ -635,6 +636,7 @@ namespace IconGraphicsNameSpace
             {
                 get { return "screen"; }
             }
+#endif
         }
         #endregion
     }

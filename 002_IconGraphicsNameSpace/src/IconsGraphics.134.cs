@@ -4,14 +4,12 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using IAIGraphicsNameSpace;
-using GraphicObjectNameSpace;
 
 namespace IconGraphicsNameSpace
 {
-	public class IconsGraphics:Common, IAIGraphicObject
+	public partial class IconsGraphics:Common, IAIGraphicObject
 	{
-		public class SinInfo:Common, IAIGraphicObject
+		public partial class SinInfo:Common, IAIGraphicObject
 		{
 			override public void Paint(Graphics g, System.Drawing.Drawing2D.Matrix t)
 			{

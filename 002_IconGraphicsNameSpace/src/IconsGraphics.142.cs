@@ -1,5 +1,4 @@
-using AIGraphicsNameSpace;
-using WindowsFormsControlLibrary1;
+using WindowsFormsControlLibrary1 = IconGraphicsNameSpace;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Drawing.Printing;

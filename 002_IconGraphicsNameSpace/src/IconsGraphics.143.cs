@@ -3,7 +3,7 @@ namespace IconGraphicsNameSpace
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         public class ReadWriteInfo : Common, IAIGraphicObject
         {

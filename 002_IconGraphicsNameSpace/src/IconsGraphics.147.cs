@@ -9,7 +9,7 @@ namespace IconGraphicsNameSpace
 	/// <summary>
 	/// The graphics for the iconsgraphics set of icons.
 	/// </summary>
-	public class IconsGraphics : Common,IAIGraphicObject
+	public partial class IconsGraphics : Common,IAIGraphicObject
 	{
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace IconGraphicsNameSpace
 	/// <summary>
 	/// Outer class that holds the icon types; only the nested histogram icon is shown here.
 	/// </summary>
-	public class IconsGraphics : Common, IAIGraphicObject
+	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
 		/// <summary>
 		/// Histogram icon: eleven grey bars with a grey outlined column, a navy copy of the bars

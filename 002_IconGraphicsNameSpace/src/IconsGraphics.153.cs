@@ -19,7 +19,7 @@ namespace IconGraphicsNameSpace {
   /// <summary>
   /// Container for the icon classes, which are nested types; AppTNTRatioInfo below is one of them.
   /// </summary>
-  public class IconsGraphics : Common, IAIGraphicObject {
+  public partial class IconsGraphics : Common, IAIGraphicObject {
     #region Common Controls: AppTNTRatioInfo
     /// <summary>
     /// One icon: grey and green double-headed arrows, a blue outlined shape with a grey copy behind

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
+using AIGraphicsNameSpace = IconGraphicsNameSpace;
 
 namespace IconGraphicsNameSpace
 {

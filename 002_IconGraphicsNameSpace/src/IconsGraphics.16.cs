@@ -7,13 +7,13 @@ namespace IconGraphicsNameSpace
 	/// <summary>
 	/// Container for icon types. Each nested class builds its own path in its constructor.
 	/// </summary>
-	public class IconsGraphics : Common, IAIGraphicObject
+	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
 		/// <summary>
 		/// Histogram-in-a-frame icon with a small "n" glyph. The whole shape is built once in the
 		/// constructor as one cached GraphicsPath of closed figures.
 		/// </summary>
-		public class Hist_BoxInfo : Common, IAIGraphicObject
+		public partial class Hist_BoxInfo : Common, IAIGraphicObject
 		{
 			public override IAIGraphicObject[] Children{ get; }
 

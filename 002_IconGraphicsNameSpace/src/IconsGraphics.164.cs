@@ -8,13 +8,13 @@ namespace IconGraphicsNameSpace
     using System.Drawing.Printing;
     using System.Drawing.Imaging;
 
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         /// <summary>
         /// A single fixed icon. It strokes outlines in grey, white and coloured pens and fills
         /// letter shapes, all in coordinates mapped through the parent chain.
         /// </summary>
-        public class AppRjDDInfo : Common, IAIGraphicObject
+        public partial class AppRjDDInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Draws in icon coordinates through this object's transform chain combined with t. The

@@ -1,6 +1,4 @@
 using System;
-using AILibNameSpace;
-using CommonGraphicsObject;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

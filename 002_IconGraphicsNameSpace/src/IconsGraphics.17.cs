@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using DaldaBex.Abstract;
 namespace IconGraphicsNameSpace
 {
 	/// <summary>

@@ -11,7 +11,7 @@ namespace IconGraphicsNameSpace
         /// Nested icon type; it fulfils the shared icon contract by overriding Paint, Children and
         /// Transform, and it adds its own Name.
         /// </summary>
-        public class AppDDR_WritePreambleInfo : Common, IAIGraphicObject
+        public partial class AppDDR_WritePreambleInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Draws every segment in icon coordinates mapped through the composed transform. The

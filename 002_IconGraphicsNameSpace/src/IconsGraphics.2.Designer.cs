@@ -4,7 +4,7 @@ namespace IconGraphicsNameSpace {
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
 
-    public class IconsGraphics : Common, IAIGraphicObject {
+    public partial class IconsGraphics : Common, IAIGraphicObject {
         public class Hist_Pk_PkInfo : Common, IAIGraphicObject {
             public override void Paint(System.Drawing.Graphics g, System.Drawing.Drawing2D.Matrix t)
             {

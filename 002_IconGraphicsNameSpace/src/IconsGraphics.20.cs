@@ -8,7 +8,7 @@ using System.Drawing.Text;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         /// <summary>
         /// The "Avg()" icon. It draws a grey text label and then fills black letter and bracket

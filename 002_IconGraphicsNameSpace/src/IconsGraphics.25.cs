@@ -8,7 +8,7 @@ namespace IconGraphicsNameSpace
     /// <summary>
     /// 图标形状描述绘制
     /// </summary>
-    public class IconsGraphics :Common, IAIGraphicObject
+    public partial class IconsGraphics :Common, IAIGraphicObject
     {
         #region 图标Cycle_MeanInfo
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using config = IconGraphicsNameSpace.Config;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;

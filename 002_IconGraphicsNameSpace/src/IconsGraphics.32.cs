@@ -10,14 +10,15 @@ namespace IconGraphicsNameSpace
     /// from the nesting, so HighInfo reaches its owner only through the parentObj handed to its
     /// constructor.
     /// </summary>
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         /// <summary>
         /// A sub-shape that starts hidden. Its whole outline is built once in the constructor, and
         /// its children are indexed by lower-cased name.
         /// </summary>
-        public class HighInfo : Common, IAIGraphicObject
+        public partial class HighInfo : Common, IAIGraphicObject
         {
+#if false // Children and Name are IconsGraphics.33.cs's
             /// <summary>
             /// This hands out the array field itself, not a copy. Changes made through it are seen
             /// by every caller and by this object.
@@ -35,6 +36,7 @@ namespace IconGraphicsNameSpace
             {
                 get { return "HighInfo"; }
             }
+#endif
 
             /// <summary>
             /// parentObj is stored as given, with no null check.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using Illustrator;
 
 
 

@@ -9,14 +9,15 @@ using IconGraphicsNameSpace;
 
 namespace IconGraphicsNameSpace
 {
-	public class IconsGraphics:Common,IAIGraphicObject 
+	public partial class IconsGraphics:Common,IAIGraphicObject 
 	{        
         /// <summary>
         /// Everything is built once in the constructor. The outline goes into pathCache per
         /// instance, and nothing here rebuilds or changes it afterwards.
         /// </summary>
-        public class LowInfo : Common, IAIGraphicObject 
+        public partial class LowInfo : Common, IAIGraphicObject 
         {
+#if false // Children and Name are LowInfo.cs's
 		    /// <summary>
 		    /// Returns null rather than an empty array, so callers must check for null before
 		    /// enumerating, as the constructor does.
@@ -33,6 +34,7 @@ namespace IconGraphicsNameSpace
             {
                 get { return "LowInfo"; }
             }
+#endif
 		    public LowInfo(IAIGraphicObject parentObj)
             {
                 this.parent = parentObj;
@@ -358,8 +360,8 @@ namespace IconGraphicsNameSpace
                 this.pathCache.CloseFigure();
 
 				this.hash = new Hashtable();
-				// Children always returns null in this class, so the loop never runs and the table
-				// stays empty. The null check is what keeps foreach from throwing here.
+				// Children is always empty in this class, so the loop never runs and the table
+				// stays empty.
 				if (this.Children != null)
 				{
 					foreach (IAIGraphicObject obj in this.Children)

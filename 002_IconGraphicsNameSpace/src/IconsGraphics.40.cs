@@ -15,7 +15,7 @@ namespace IconGraphicsNameSpace {
 		/// Container for the icon classes. Each nested class paints one icon and implements the
 		/// same Paint contract.
 		/// </summary>
-		public class IconsGraphics : Common, IAIGraphicObject {			
+		public partial class IconsGraphics : Common, IAIGraphicObject {			
 			/// <summary>
 			/// Minimum-value icon: two rows of nine dashes, drawn twice, then a navy curve on top.
 			/// The geometry spans about x 27.5 to 78.3 and y 33.1 to 54.2, plus half the 1.7 pen

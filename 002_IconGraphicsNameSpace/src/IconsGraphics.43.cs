@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
-using IAOwnerDrawUserControlNameSpace;
 
 namespace IconGraphicsNameSpace {
     public partial class IconsGraphics : Common, IAIGraphicObject {

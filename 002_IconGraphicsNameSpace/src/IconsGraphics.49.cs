@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Collections;
-using BRISAVEX;
+using BRISAVEX = IconGraphicsNameSpace;
 namespace IconGraphicsNameSpace
 {
 	public partial class IconsGraphics : BRISAVEX.Common, BRISAVEX.IAIGraphicObject

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common , IAIGraphicObject
+    public partial class IconsGraphics : Common , IAIGraphicObject
     {
         /// <summary>
         /// Nested icon element: one closed outline per stroke, built once in the constructor and
         /// held in pathCache.
         /// </summary>
-        public class VertInfo : Common , IAIGraphicObject
+        public partial class VertInfo : Common , IAIGraphicObject
         {
             /// <summary>
             /// Only forwards to the base list; the name index at the end of the constructor is

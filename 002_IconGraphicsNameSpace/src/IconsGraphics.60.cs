@@ -15,7 +15,7 @@ namespace IconGraphicsNameSpace
 		/// <summary>
 		/// Рисует графику StandardIcons::A_only::Общее_описание
 		/// </summary>
-		public class A_onlyInfo : Common, IAIGraphicObject
+		public partial class A_onlyInfo : Common, IAIGraphicObject
 		{
 			/// <summary>
 			/// Рисует графику 

@@ -4,7 +4,7 @@ using System.Drawing.Text;
 
 namespace IconGraphicsNameSpace
 {
-	public class IconsGraphics : IconGraphicsNameSpace.Common, IAIGraphicObject
+	public partial class IconsGraphics : IconGraphicsNameSpace.Common, IAIGraphicObject
 	{
 		public class NorInfo : IconGraphicsNameSpace.Common, IAIGraphicObject
 		{

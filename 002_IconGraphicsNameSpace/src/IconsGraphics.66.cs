@@ -5,12 +5,10 @@ namespace  IconGraphicsNameSpace
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
     using System.Windows.Forms;
-    using TechnologyNameSpace;
-    using SemanticsNameSpace;
 
 
 
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         public class Pattern_3Info : Common, IAIGraphicObject
         {

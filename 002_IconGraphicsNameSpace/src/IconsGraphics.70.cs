@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
 
         public class SampleInfo : Common, IAIGraphicObject

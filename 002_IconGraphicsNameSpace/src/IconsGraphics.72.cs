@@ -4,10 +4,6 @@ namespace IconGraphicsNameSpace {
    using System.Drawing.Drawing2D;
    using System.Drawing.Text;
    using System.Collections;
-   using DCARDS.Base.Sketch;
-   using DCARDS.Base.Symbol;
-   using DCARDS.Base.Settings;
-   using DCARDS.Base.Common;
 
   public partial class IconsGraphics : Common, IAIGraphicObject {
 

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
         /// <summary>
         /// A leaf icon with no children. It paints a table-style sheet in its own coordinate space,
         /// roughly x 33 to 74 and y 28 to 58, mapped through its own and its parents' transforms.
         /// </summary>
-        public class TableInfo : Common, IAIGraphicObject
+        public partial class TableInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Paints the icon in fixed drawing order, so each later shape covers the earlier ones.

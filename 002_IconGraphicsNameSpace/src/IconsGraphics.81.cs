@@ -6,9 +6,9 @@ using IconGraphicsNameSpace;
 
 namespace IconGraphicsNameSpace
 {
-	public class IconsGraphics : Common, IAIGraphicObject
+	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
-		public class BusInfo : Common, IAIGraphicObject
+		public partial class BusInfo : Common, IAIGraphicObject
 		{
 			public override void Paint( Graphics g, Matrix t )
 			{

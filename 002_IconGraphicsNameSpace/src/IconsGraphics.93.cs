@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using PdfWorks.Document;
-using PdfWorks.IllustratorGraphics;
 using System.Drawing.Drawing2D;
 
 namespace IconGraphicsNameSpace

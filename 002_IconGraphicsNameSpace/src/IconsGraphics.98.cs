@@ -7,7 +7,6 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Serialization.Formatters;
-using IAIRenderingNameSpace;
 
 namespace IconGraphicsNameSpace
 {

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using IAIGraphicsClipNameSpace;
 
 namespace IconGraphicsNameSpace
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Drawing.Drawing2D;
-using AIGraphics;
 
 namespace IconGraphicsNameSpace
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Drawing2D;
 using System.Collections;
 using System.Windows.Forms;
-using IAIGraphicsClipNameSpace;
 
 
 namespace IconGraphicsNameSpace
