@@ -12,7 +12,7 @@ namespace IconGraphicsNameSpace {
 		//
 		// Read
 		//
-		public class ReadInfo : Common , IAIGraphicObject {
+		public partial class ReadInfo : Common , IAIGraphicObject {
 
 			#region "Paint"
 			/// <summary>

@@ -11,7 +11,7 @@ namespace IconGraphicsNameSpace
         /// grey and black. The shapes are drawn in icon coordinates under the transforms of its
         /// parents.
         /// </summary>
-        public class EitherInfo : Common, IAIGraphicObject
+        public partial class EitherInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Draws the icon as a fixed sequence of strokes and fills on the shared Graphics.

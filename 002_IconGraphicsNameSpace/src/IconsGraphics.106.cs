@@ -4,7 +4,7 @@ namespace IconGraphicsNameSpace
 {
     public partial class IconsGraphics : Common, IAIGraphicObject
     {
-        public class Ch3Ch4Info : Common, IAIGraphicObject
+        public partial class Ch3Ch4Info : Common, IAIGraphicObject
         {
             public override IAIGraphicObject[] Children
             {

@@ -12,7 +12,7 @@ namespace IconGraphicsNameSpace
 
         #region NESTED CLASS: MagnitudeInfo
 
-        public class MagnitudeInfo : Common, IAIGraphicObject
+        public partial class MagnitudeInfo : Common, IAIGraphicObject
         {
 
             #region IAIGraphicObject Implementation

@@ -12,7 +12,7 @@ namespace IconGraphicsNameSpace
     /// </summary>
     public partial class IconsGraphics : Common, IAIGraphicObject
     {
-        public class cos_hInfo : Common, IAIGraphicObject
+        public partial class cos_hInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// This icon has no named parts. A new empty array is returned on each call, so callers

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
     public partial class IconsGraphics : Common, IAIGraphicObject
     {
-        public class ReadWriteInfo : Common, IAIGraphicObject
+        public partial class ReadWriteInfo : Common, IAIGraphicObject
         {
             /// <summary>
             /// Draws four coloured wave-and-step strokes, each preceded by a grey copy shifted one

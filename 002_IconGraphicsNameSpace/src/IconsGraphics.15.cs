@@ -14,7 +14,7 @@ namespace IconGraphicsNameSpace
 		/// shifted up and left, and a green outline on top. Later shapes paint over earlier ones,
 		/// so the order of the blocks sets what is visible.
 		/// </summary>
-		public class Hist_1Info : Common, IAIGraphicObject
+		public partial class Hist_1Info : Common, IAIGraphicObject
 		{
 			/// <summary>
 			/// Draws the icon into g, using t as the outer transform that is applied after this

@@ -15,12 +15,12 @@ namespace IconGraphicsNameSpace
 		/// </summary>
 		public partial class Hist_BoxInfo : Common, IAIGraphicObject
 		{
-			public override IAIGraphicObject[] Children{ get; }
+			public override IAIGraphicObject[] Children{ get { return new IAIGraphicObject[0]; } }
 
 			/// <summary>
 			/// The name of the object, used for searching.
 			/// </summary>
-			public string Name { get; }
+			public string Name { get { return "Hist_Box"; } }
 
 			/// <summary>
 			/// Builds the histogram box icon.

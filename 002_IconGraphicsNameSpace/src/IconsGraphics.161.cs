@@ -13,7 +13,7 @@ namespace IconGraphicsNameSpace {
                 if (!this.IsVisible) return;
             
                 global::System.Drawing.Drawing2D.GraphicsPath path = new global::System.Drawing.Drawing2D.GraphicsPath();
-                global::System.Drawing.PathData pathData = null;
+                global::System.Drawing.Drawing2D.PathData pathData = null;
                 global::System.Drawing.Pen pen = null;
                 global::System.Drawing.Brush brush = null;
             

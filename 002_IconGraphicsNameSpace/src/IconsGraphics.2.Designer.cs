@@ -5,7 +5,7 @@ namespace IconGraphicsNameSpace {
     using System.Drawing.Text;
 
     public partial class IconsGraphics : Common, IAIGraphicObject {
-        public class Hist_Pk_PkInfo : Common, IAIGraphicObject {
+        public partial class Hist_Pk_PkInfo : Common, IAIGraphicObject {
             public override void Paint(System.Drawing.Graphics g, System.Drawing.Drawing2D.Matrix t)
             {
                 if (IsVisible == false)

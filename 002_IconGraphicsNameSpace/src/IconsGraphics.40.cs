@@ -21,7 +21,7 @@ namespace IconGraphicsNameSpace {
 			/// The geometry spans about x 27.5 to 78.3 and y 33.1 to 54.2, plus half the 1.7 pen
 			/// width on each side.
 			/// </summary>
-			public class MinimumInfo : Common, IAIGraphicObject {	
+			public partial class MinimumInfo : Common, IAIGraphicObject {	
 				/// <summary>
 				/// Paints into g using the space returned by Transform(t). The caller's transform
 				/// is restored before returning.

@@ -6,7 +6,7 @@ namespace IconGraphicsNameSpace
 {
 	public partial class IconsGraphics : IconGraphicsNameSpace.Common, IAIGraphicObject
 	{
-		public class NorInfo : IconGraphicsNameSpace.Common, IAIGraphicObject
+		public partial class NorInfo : IconGraphicsNameSpace.Common, IAIGraphicObject
 		{
 			public override void Paint(System.Drawing.Graphics g, System.Drawing.Drawing2D.Matrix t)
 			{

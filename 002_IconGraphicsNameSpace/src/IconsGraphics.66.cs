@@ -10,7 +10,7 @@ namespace  IconGraphicsNameSpace
 
     public partial class IconsGraphics : Common, IAIGraphicObject
     {
-        public class Pattern_3Info : Common, IAIGraphicObject
+        public partial class Pattern_3Info : Common, IAIGraphicObject
         {
             public override void Paint(Graphics g, Matrix t)
             {

@@ -490,15 +490,15 @@ namespace IconGraphicsNameSpace
             // so icons added to Children later are not indexed.
             hash = new Hashtable();
 			// Enumeration follows the order of Children. That order only matters when two names
-			// collide, because the collision throws on the later entry.
+			// collide, because the later entry then replaces the earlier one.
 			foreach (IAIGraphicObject iao in Children)
 			{
 				// Keys are lower-cased, so a lookup must also lower-case the name it searches for.
-				// Hashtable.Add throws ArgumentException on a duplicate key, so two children whose
-				// names differ only in letter case stop the constructor. A null Name throws
+				// Two children whose names differ only in letter case (Edge_down and Edge_Down, for
+				// one) share a key, and the later one in Children keeps it. A null Name throws
 				// NullReferenceException here. ToLower uses the current culture, so any lookup key
 				// should be lower-cased the same way to match.
-				hash.Add(iao.Name.ToLower(), iao);
+				hash[iao.Name.ToLower()] = iao;
 			}
 		}
 		#endregion
