@@ -195,7 +195,7 @@ namespace IconGraphicsNameSpace {
 			public AC_RMSInfo ( IAIGraphicObject parentObj ) {
 
 				this.parent = parentObj;
-				this.isVisible = true;
+				this.isVisible = false;
 				this.pathCache = new GraphicsPath();
 				this.pathCache.StartFigure();
 				// Two AddLine calls in one closed figure give a thin bar from x 30.83 to 77.92. It

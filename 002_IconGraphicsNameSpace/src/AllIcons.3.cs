@@ -489,7 +489,7 @@ public class zoom_ffInfo : Common,IAIGraphicObject{
 	public zoom_ffInfo(IAIGraphicObject parentObj)
 	{
 		parent = parentObj;
-		isVisible = true;
+		isVisible = false;
 		pathCache = new GraphicsPath();
 
 // zoom_ff/ff_enable/Compound Path/Path 0

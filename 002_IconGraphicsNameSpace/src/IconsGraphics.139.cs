@@ -18,7 +18,7 @@ namespace IconGraphicsNameSpace
 			public RS232Info(IAIGraphicObject parentObj)
 			{
 				parent = parentObj;
-				isVisible = true;
+				isVisible = false;
 
 				// Holds the outline of both strokes for a 1-wide pen. Each painted run sits 0.5
 				// inside it, e.g. y 52.5166 becomes the edges 52.0166 and 53.0166.

@@ -22,8 +22,8 @@ namespace IconGraphicsNameSpace
 				// The parent is assigned first so the object is linked before anything else is
 				// initialised.
 				parent = parentObj;
-				// Instances are visible from creation. Nothing in this constructor hides them.
-				isVisible = true;
+				// Instances are hidden at creation, until something makes them visible.
+				isVisible = false;
 
 				#region "Path Cache bootstrap"
 

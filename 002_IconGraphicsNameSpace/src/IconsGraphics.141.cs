@@ -47,7 +47,7 @@ namespace IconGraphicsNameSpace {
 		public class AppStopInfo : Common, IAIGraphicObject {
 			public AppStopInfo(IAIGraphicObject parentObj) {
 				parent = parentObj;
-				isVisible = true;
+				isVisible = false;
 				pathCache = new GraphicsPath();
 
 				//$P0
@@ -444,9 +444,9 @@ namespace IconGraphicsNameSpace {
 			#region Constructors
 			public AppRecalcInfo(IAIGraphicObject parentObj) {
 				parent = parentObj;
-				// Starts visible. This class defines no Paint of its own here, so its appearance
+				// Starts hidden. This class defines no Paint of its own here, so its appearance
 				// depends on the base class.
-				isVisible = true;
+				isVisible = false;
 				pathCache = new GraphicsPath();
 
 				//$P0

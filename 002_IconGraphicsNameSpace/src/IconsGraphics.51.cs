@@ -21,7 +21,7 @@ namespace IconGraphicsNameSpace
             {
                 get { return base.Children; }
             }
-            public string Name { get; }
+            public string Name { get { return "Vert"; } }
             /// <summary>
             /// The element is attached to parentObj and starts with isVisible false, so nothing
             /// shows until a caller sets it visible.

@@ -339,7 +339,7 @@ namespace IconGraphicsNameSpace {
             
             public BusInfo(IAIGraphicObject parentObj) {
                 parent = parentObj;
-                isVisible = true;
+                isVisible = false;
                 // The outline is built once per instance. Painting can then reuse pathCache
                 // instead of rebuilding about 150 segments each time.
                 pathCache = new System.Drawing.Drawing2D.GraphicsPath();

@@ -3,7 +3,9 @@
 // (pathCache) is a placeholder, the rectangle that bounds what the class's own Paint draws
 // (an empty path where the class draws nothing). None of these icons has children, so each
 // name table stays empty. The eight classes at the end stand for icons whose art is missing
-// altogether: blank placeholders that draw nothing.
+// altogether: blank placeholders that draw nothing. Ten icons also get the Transform that every
+// other icon has (its own, its parents' and the caller's matrices, innermost first), so that
+// they paint into a rectangle and measure in the caller's coordinates.
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -19,7 +21,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(29.19336f, 32.750977f, 76.032715f, 54.813477f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(28.34336f, 31.900977f, 76.882715f, 55.663477f));
 				hash = new Hashtable();
 			}
 		}
@@ -31,7 +33,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(33.40625f, 31.189453f, 71.64551f, 55.66211f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.55625f, 30.339453f, 72.49551f, 56.51211f));
 				hash = new Hashtable();
 			}
 		}
@@ -87,7 +89,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(34.513184f, 33.081055f, 74.30078f, 53.043945f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(33.663184f, 32.231055f, 75.15078f, 53.893945f));
 				hash = new Hashtable();
 			}
 		}
@@ -99,7 +101,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(39.28174f, 33.987793f, 67.51172f, 52.41504f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(39.28174f, 33.987793f, 68.01172f, 52.960742f));
 				hash = new Hashtable();
 			}
 		}
@@ -111,7 +113,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(39.302734f, 36.447266f, 70.53906f, 50.213867f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(38.802734f, 35.947266f, 71.03906f, 50.713867f));
 				hash = new Hashtable();
 			}
 		}
@@ -123,7 +125,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(30.177246f, 30.99414f, 71.25781f, 54.250977f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(29.327246f, 30.14414f, 72.10781f, 54.250977f));
 				hash = new Hashtable();
 			}
 		}
@@ -135,7 +137,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(31.216797f, 30.02832f, 75.802734f, 55.694336f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(30.496797f, 29.17832f, 76.652734f, 56.544336f));
 				hash = new Hashtable();
 			}
 		}
@@ -147,7 +149,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(38.308594f, 30.94043f, 69.65723f, 55.220703f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(37.458594f, 30.09043f, 70.50723f, 56.070703f));
 				hash = new Hashtable();
 			}
 		}
@@ -159,7 +161,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(37.59326f, 28.077637f, 73.32617f, 58.634766f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(37.59326f, 27.377637f, 73.32617f, 59.334766f));
 				hash = new Hashtable();
 			}
 		}
@@ -171,7 +173,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(37.291504f, 28.143555f, 72.884766f, 58.833984f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(37.291504f, 27.143555f, 72.884766f, 59.833984f));
 				hash = new Hashtable();
 			}
 		}
@@ -183,7 +185,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(37.183594f, 28.367188f, 74.42578f, 58.375f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(36.183594f, 27.367188f, 75.42578f, 59.375f));
 				hash = new Hashtable();
 			}
 		}
@@ -195,7 +197,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(31.737305f, 30.248047f, 71.78613f, 55.19922f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(30.887305f, 29.398047f, 72.63613f, 56.04922f));
 				hash = new Hashtable();
 			}
 		}
@@ -207,7 +209,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(33.842285f, 28.81836f, 73.8418f, 57.69336f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.992285f, 27.96836f, 74.6918f, 58.54336f));
 				hash = new Hashtable();
 			}
 		}
@@ -219,7 +221,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(33.486816f, 29.398438f, 73.16211f, 57.898438f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.636816f, 28.548438f, 73.66211f, 58.748438f));
 				hash = new Hashtable();
 			}
 		}
@@ -243,7 +245,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(29.953125f, 31.200195f, 76.35498f, 55.001953f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(29.103125f, 30.350195f, 77.20498f, 55.851953f));
 				hash = new Hashtable();
 			}
 		}
@@ -255,7 +257,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(28.942383f, 33.271484f, 77.91797f, 54.228516f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(28.092383f, 32.421484f, 78.76797f, 55.078516f));
 				hash = new Hashtable();
 			}
 		}
@@ -267,7 +269,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(29.44336f, 33.08496f, 76.282715f, 55.569336f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(28.59336f, 32.23496f, 77.132715f, 56.419336f));
 				hash = new Hashtable();
 			}
 		}
@@ -279,13 +281,24 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(27.503418f, 33.14502f, 78.29492f, 54.234375f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(26.653418f, 32.29502f, 79.14492f, 55.084375f));
 				hash = new Hashtable();
 			}
 
 			public string Name
 			{
 				get { return "Minimum"; }
+			}
+
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
 			}
 		}
 
@@ -296,7 +309,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(32.875977f, 30.894531f, 74.52051f, 55.694336f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.875977f, 30.044531f, 75.37051f, 56.544336f));
 				hash = new Hashtable();
 			}
 		}
@@ -308,13 +321,24 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(33.7934570312f, 30.194335937f, 72.783203125f, 55.326171875f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.943457f, 29.344336f, 73.633203f, 56.176172f));
 				hash = new Hashtable();
 			}
 
 			public string Name
 			{
 				get { return "Nor"; }
+			}
+
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
 			}
 		}
 
@@ -325,7 +349,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(40.913086f, 31.076172f, 72.890625f, 56.8662109f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(40.063086f, 30.226172f, 73.740625f, 56.866211f));
 				hash = new Hashtable();
 			}
 		}
@@ -337,7 +361,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(39.666016f, 32.001953f, 70.820312f, 57.538086f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(38.816016f, 31.151953f, 71.670312f, 57.538086f));
 				hash = new Hashtable();
 			}
 		}
@@ -349,7 +373,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(34.098145f, 30.554688f, 73.155273f, 58.759766f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(33.248145f, 29.704688f, 74.005273f, 59.609766f));
 				hash = new Hashtable();
 			}
 		}
@@ -361,7 +385,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(37.53955f, 31.145508f, 68.53906f, 55.998047f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(36.68955f, 30.295508f, 69.38906f, 55.998047f));
 				hash = new Hashtable();
 			}
 		}
@@ -373,7 +397,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(28.942383f, 33.521484f, 77.91797f, 54.478516f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(28.092383f, 32.671484f, 78.76797f, 55.328516f));
 				hash = new Hashtable();
 			}
 		}
@@ -385,7 +409,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(27.614258f, 30.229492f, 75.66211f, 57.063477f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(26.764258f, 29.379492f, 76.51211f, 57.913477f));
 				hash = new Hashtable();
 			}
 		}
@@ -397,7 +421,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(30.238281f, 31.492188f, 75.39453f, 57.992188f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(29.388281f, 30.642188f, 76.24453f, 58.842188f));
 				hash = new Hashtable();
 			}
 		}
@@ -409,7 +433,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(37.160645f, 32.421875f, 82.859375f, 53.65332f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(36.310645f, 31.571875f, 83.359375f, 54.15332f));
 				hash = new Hashtable();
 			}
 		}
@@ -421,7 +445,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(30.692383f, 34.25f, 76.35547f, 54.807617f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(30.192383f, 33.75f, 76.85547f, 54.807617f));
 				hash = new Hashtable();
 			}
 		}
@@ -445,7 +469,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(33.240723f, 33.699707f, 75.71484f, 50.277344f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.390723f, 32.849707f, 75.71484f, 51.127344f));
 				hash = new Hashtable();
 			}
 		}
@@ -457,7 +481,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(32.515537f, 32.972168f, 73.66211f, 54.761719f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(32.515537f, 32.972168f, 74.16211f, 54.761719f));
 				hash = new Hashtable();
 			}
 		}
@@ -469,7 +493,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(21.848633f, 34.71875f, 70.24707f, 60.661133f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(20.998633f, 33.86875f, 71.09707f, 61.511133f));
 				hash = new Hashtable();
 			}
 		}
@@ -493,7 +517,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(42.689453f, 30.338867f, 65.44922f, 57.12207f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(41.689453f, 29.838867f, 66.22461f, 58.12207f));
 				hash = new Hashtable();
 			}
 		}
@@ -505,7 +529,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(42.104004f, 28.779297f, 78.63281f, 55.76758f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(41.504395f, 28.279297f, 79.13281f, 56.76758f));
 				hash = new Hashtable();
 			}
 		}
@@ -517,7 +541,7 @@ namespace IconGraphicsNameSpace
 				parent = parentObj;
 				isVisible = false;
 				pathCache = new GraphicsPath();
-				pathCache.AddRectangle(RectangleF.FromLTRB(42.666992f, 32.708008f, 63.666992f, 52.333008f));
+				pathCache.AddRectangle(RectangleF.FromLTRB(41.816992f, 31.858008f, 64.516992f, 53.183008f));
 				hash = new Hashtable();
 			}
 		}
@@ -587,6 +611,17 @@ namespace IconGraphicsNameSpace
 			{
 				get { return "cos_y"; }
 			}
+
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
+			}
 		}
 
 		public partial class asin_yInfo : Common, IAIGraphicObject
@@ -594,6 +629,17 @@ namespace IconGraphicsNameSpace
 			public string Name
 			{
 				get { return "asin_y"; }
+			}
+
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
 			}
 		}
 
@@ -603,6 +649,17 @@ namespace IconGraphicsNameSpace
 			{
 				get { return "Math_max"; }
 			}
+
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
+			}
 		}
 
 		public partial class ValueInfo : Common, IAIGraphicObject
@@ -610,6 +667,73 @@ namespace IconGraphicsNameSpace
 			public string Name
 			{
 				get { return "Value"; }
+			}
+
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
+			}
+		}
+
+		public partial class Hist_BoxInfo : Common, IAIGraphicObject
+		{
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
+			}
+		}
+
+		public partial class MaximumInfo : Common, IAIGraphicObject
+		{
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
+			}
+		}
+
+		public partial class PauseInfo : Common, IAIGraphicObject
+		{
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
+			}
+		}
+
+		public partial class VertInfo : Common, IAIGraphicObject
+		{
+			public override Matrix Transform(Matrix m)
+			{
+				Matrix result = new Matrix();
+				for (IAIGraphicObject o = this; o != null; o = o.Parent)
+				{
+					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+				}
+				result.Multiply(m, MatrixOrder.Append);
+				return result;
 			}
 		}
 
@@ -623,7 +747,7 @@ namespace IconGraphicsNameSpace
 					parent = parentObj;
 					isVisible = true;
 					pathCache = new GraphicsPath();
-					pathCache.AddRectangle(RectangleF.FromLTRB(19.175f, 27.15f, 89.649994f, 61.75f));
+					pathCache.AddRectangle(RectangleF.FromLTRB(18.675f, 26.65f, 90.149994f, 62.25f));
 					hash = new Hashtable();
 				}
 			}
