@@ -288,7 +288,7 @@ namespace IconGraphicsNameSpace
             // Background_Items, for one, replaces g.Transform with its own Transform(t) and
             // restores it afterwards, so the assignment above does not carry into its drawing.
             // Children are painted in this sequence, and a later one covers an earlier one where
-            // they overlap. A member named more than once is painted once per occurrence.
+            // they overlap.
             this.Background_Items.Paint(g, t);
             this.Peak_Hits.Paint(g, t);
             this.Hist_Median.Paint(g, t);
@@ -303,7 +303,6 @@ namespace IconGraphicsNameSpace
             this.Hist_Pk_Pk.Paint(g, t);
             this.Hist_Box.Paint(g, t);
             this.Hist_Mean.Paint(g, t);
-            this.Peak_Hits.Paint(g, t);
             this.St_Dev.Paint(g, t);
             this.Average.Paint(g, t);
             this.Statistics.Paint(g, t);
@@ -320,7 +319,6 @@ namespace IconGraphicsNameSpace
             this.PosOvershoot.Paint(g, t);
             this.NegOvershoot.Paint(g, t);
             this.Amplitude.Paint(g, t);
-            this.Hist_Min.Paint(g, t);
             this.Edge_Either.Paint(g, t);
             this.Edge_Down.Paint(g, t);
             this.Edge_Up.Paint(g, t);
@@ -406,14 +404,13 @@ namespace IconGraphicsNameSpace
             this.trigserial.Paint(g, t);
             this.video.Paint(g, t);
             this.window.Paint(g, t);
-            this.Zoom__.Paint(g, t);
+            this.Bus.Paint(g, t);
             this.Zoom__.Paint(g, t);
             this.Zoom.Paint(g, t);
             this.H_bar.Paint(g, t);
             this.Paired.Paint(g, t);
             this.Split.Paint(g, t);
             this.V_bar.Paint(g, t);
-            this.Independent.Paint(g, t);
             this.Tracking.Paint(g, t);
             this.Crosshair.Paint(g, t);
             this.Default.Paint(g, t);
@@ -430,18 +427,7 @@ namespace IconGraphicsNameSpace
             this.yt.Paint(g, t);
             this.Fastframe.Paint(g, t);
             this.Select_controls.Paint(g, t);
-            this.Table.Paint(g, t);
-            this.Zoom.Paint(g, t);
             this.Zoom_Controls.Paint(g, t);
-            this.__up.Paint(g, t);
-            this.__up_math.Paint(g, t);
-            this.__up_ref.Paint(g, t);
-            this.__up.Paint(g, t);
-            this.__up_math.Paint(g, t);
-            this.__up_ref.Paint(g, t);
-            this.__up.Paint(g, t);
-            this.__up_math.Paint(g, t);
-            this.__up_ref.Paint(g, t);
             this.__up.Paint(g, t);
             this.__up_math.Paint(g, t);
             this.__up_ref.Paint(g, t);
@@ -467,7 +453,6 @@ namespace IconGraphicsNameSpace
             this.Magnitude.Paint(g, t);
             this.Math_Control.Paint(g, t);
             this.Minus_y.Paint(g, t);
-            this.Phase.Paint(g, t);
             this.R_arrow.Paint(g, t);
             this.Rad.Paint(g, t);
             this.Real.Paint(g, t);
@@ -655,109 +640,110 @@ namespace IconGraphicsNameSpace
                     this.trigserial, // 112
                     this.video, // 113
                     this.window, // 114
-                    this.Zoom__, // 115
-                    this.Zoom, // 116
-                    this.H_bar, // 117
-                    this.Paired, // 118
-                    this.Split, // 119
-                    this.V_bar, // 120
-                    this.Tracking, // 121
-                    this.Crosshair, // 122
-                    this.Default, // 123
-                    this.Default_2, // 124
-                    this.Dots, // 125
-                    this.Frame, // 126
-                    this.Full, // 127
-                    this.Grid, // 128
-                    this.Inherit, // 129
-                    this.Inten, // 130
-                    this.Vector, // 131
-                    this.xy, // 132
-                    this.xyz, // 133
-                    this.yt, // 134
-                    this.Fastframe, // 135
-                    this.Select_controls, // 136
-                    this.Zoom_Controls, // 137
-                    this.__up, // 138
-                    this.__up_math, // 139
-                    this.__up_ref, // 140
-                    this.Down, // 141
-                    this.Edge_down, // 142
-                    this.Edge_up, // 143
-                    this.Left, // 144
-                    this.Right, // 145
-                    this.Up, // 146
-                    this.Ch1Ch2, // 147
-                    this.Ch1_x_Ch2, // 148
-                    this.Ch3Ch4, // 149
-                    this.Ch3_x_Ch4, // 150
-                    this.dB, // 151
-                    this.dBm, // 152
-                    this.Deg, // 153
-                    this.Derivative, // 154
-                    this.Exp, // 155
-                    this.Imag, // 156
-                    this.Integral, // 157
-                    this.L_arrow, // 158
-                    this.Log_e, // 159
-                    this.Magnitude, // 160
-                    this.Math_Control, // 161
-                    this.Minus_y, // 162
-                    this.R_arrow, // 163
-                    this.Rad, // 164
-                    this.Real, // 165
-                    this.sqrt, // 166
-                    this.va, // 167
-                    this.y_bar, // 168
-                    this.Log_y, // 169
-                    this.Math_controls, // 170
-                    this.acos, // 171
-                    this.asin_y, // 172
-                    this.atan, // 173
-                    this.ceil, // 174
-                    this.cos_y, // 175
-                    this.cos_h, // 176
-                    this.fabs, // 177
-                    this.floor, // 178
-                    this.Hist_box, // 179
-                    this.ire, // 180
-                    this.mark_long, // 181
-                    this.mark_short, // 182
-                    this.Math_max, // 183
-                    this.Math_min, // 184
-                    this.mv, // 185
-                    this.Ref_hist, // 186
-                    this.Screen, // 187
-                    this.Sin, // 188
-                    this.Sinh_y, // 189
-                    this.Tan_y, // 190
-                    this.tanh_y, // 191
-                    this.Zoom_add, // 192
-                    this.Zoom_back, // 193
-                    this.zoomcheck_i, // 194
-                    this.zoom_delete, // 195
-                    this.zoom_ff, // 196
-                    this.zoom_rewind, // 197
-                    this.zoom_forward, // 198
-                    this.zoom_next, // 199
-                    this.zoom_prev, // 200
-                    this.zoom_stop, // 201
-                    this.zoom_lock_i, // 202
-                    this.zoom_lock, // 203
-                    this.SPI, // 204
-                    this.I2C, // 205
-                    this.CAN, // 206
-                    this.RS232, // 207
-                    this.GroupDelay, // 208
-                    this.AppStop, // 209
-                    this.AppRun, // 210
-                    this.AppSingle, // 211
-                    this.AppRecalc, // 212
-                    this.AppClear, // 213
-                    this.ReadWrite, // 214
-                    this.Write, // 215
-                    this.Read, // 216
-                    this.AcRms,	// 217
+                    this.Bus, // 115
+                    this.Zoom__, // 116
+                    this.Zoom, // 117
+                    this.H_bar, // 118
+                    this.Paired, // 119
+                    this.Split, // 120
+                    this.V_bar, // 121
+                    this.Tracking, // 122
+                    this.Crosshair, // 123
+                    this.Default, // 124
+                    this.Default_2, // 125
+                    this.Dots, // 126
+                    this.Frame, // 127
+                    this.Full, // 128
+                    this.Grid, // 129
+                    this.Inherit, // 130
+                    this.Inten, // 131
+                    this.Vector, // 132
+                    this.xy, // 133
+                    this.xyz, // 134
+                    this.yt, // 135
+                    this.Fastframe, // 136
+                    this.Select_controls, // 137
+                    this.Zoom_Controls, // 138
+                    this.__up, // 139
+                    this.__up_math, // 140
+                    this.__up_ref, // 141
+                    this.Down, // 142
+                    this.Edge_down, // 143
+                    this.Edge_up, // 144
+                    this.Left, // 145
+                    this.Right, // 146
+                    this.Up, // 147
+                    this.Ch1Ch2, // 148
+                    this.Ch1_x_Ch2, // 149
+                    this.Ch3Ch4, // 150
+                    this.Ch3_x_Ch4, // 151
+                    this.dB, // 152
+                    this.dBm, // 153
+                    this.Deg, // 154
+                    this.Derivative, // 155
+                    this.Exp, // 156
+                    this.Imag, // 157
+                    this.Integral, // 158
+                    this.L_arrow, // 159
+                    this.Log_e, // 160
+                    this.Magnitude, // 161
+                    this.Math_Control, // 162
+                    this.Minus_y, // 163
+                    this.R_arrow, // 164
+                    this.Rad, // 165
+                    this.Real, // 166
+                    this.sqrt, // 167
+                    this.va, // 168
+                    this.y_bar, // 169
+                    this.Log_y, // 170
+                    this.Math_controls, // 171
+                    this.acos, // 172
+                    this.asin_y, // 173
+                    this.atan, // 174
+                    this.ceil, // 175
+                    this.cos_y, // 176
+                    this.cos_h, // 177
+                    this.fabs, // 178
+                    this.floor, // 179
+                    this.Hist_box, // 180
+                    this.ire, // 181
+                    this.mark_long, // 182
+                    this.mark_short, // 183
+                    this.Math_max, // 184
+                    this.Math_min, // 185
+                    this.mv, // 186
+                    this.Ref_hist, // 187
+                    this.Screen, // 188
+                    this.Sin, // 189
+                    this.Sinh_y, // 190
+                    this.Tan_y, // 191
+                    this.tanh_y, // 192
+                    this.Zoom_add, // 193
+                    this.Zoom_back, // 194
+                    this.zoomcheck_i, // 195
+                    this.zoom_delete, // 196
+                    this.zoom_ff, // 197
+                    this.zoom_rewind, // 198
+                    this.zoom_forward, // 199
+                    this.zoom_next, // 200
+                    this.zoom_prev, // 201
+                    this.zoom_stop, // 202
+                    this.zoom_lock_i, // 203
+                    this.zoom_lock, // 204
+                    this.SPI, // 205
+                    this.I2C, // 206
+                    this.CAN, // 207
+                    this.RS232, // 208
+                    this.GroupDelay, // 209
+                    this.AppStop, // 210
+                    this.AppRun, // 211
+                    this.AppSingle, // 212
+                    this.AppRecalc, // 213
+                    this.AppClear, // 214
+                    this.ReadWrite, // 215
+                    this.Write, // 216
+                    this.Read, // 217
+                    this.AcRms,	// 218
                 };
             }
         }

@@ -263,7 +263,6 @@ namespace IconGraphicsNameSpace
 			Hist_Pk_Pk = new Hist_Pk_PkInfo(this);
 			Hist_Box = new Hist_BoxInfo(this);
 			Hist_Mean = new Hist_MeanInfo(this);
-			Peak_Hits = new Peak_HitsInfo(this);
 			St_Dev = new St_DevInfo(this);
 			Average = new AverageInfo(this);
 			Statistics = new StatisticsInfo(this);
@@ -280,7 +279,6 @@ namespace IconGraphicsNameSpace
 			PosOvershoot = new PosOvershootInfo(this);
 			NegOvershoot = new NegOvershootInfo(this);
 			Amplitude = new AmplitudeInfo(this);
-			Hist_Min = new Hist_MinInfo(this);
 			Edge_Either = new Edge_EitherInfo(this);
 			Edge_Down = new Edge_DownInfo(this);
 			Edge_Up = new Edge_UpInfo(this);
@@ -368,13 +366,11 @@ namespace IconGraphicsNameSpace
 			window = new windowInfo(this);
 			Bus = new BusInfo(this);
 			Zoom__ = new Zoom__Info(this);
-			Zoom__ = new Zoom__Info(this);
 			Zoom = new ZoomInfo(this);
 			H_bar = new H_barInfo(this);
 			Paired = new PairedInfo(this);
 			Split = new SplitInfo(this);
 			V_bar = new V_barInfo(this);
-			Independent = new IndependentInfo(this);
 			Tracking = new TrackingInfo(this);
 			Crosshair = new CrosshairInfo(this);
 			Default = new DefaultInfo(this);
@@ -391,18 +387,7 @@ namespace IconGraphicsNameSpace
 			yt = new ytInfo(this);
 			Fastframe = new FastframeInfo(this);
 			Select_controls = new Select_controlsInfo(this);
-			Table = new TableInfo(this);
-			Zoom = new ZoomInfo(this);
 			Zoom_Controls = new Zoom_ControlsInfo(this);
-			__up = new __upInfo(this);
-			__up_math = new __up_mathInfo(this);
-			__up_ref = new __up_refInfo(this);
-			__up = new __upInfo(this);
-			__up_math = new __up_mathInfo(this);
-			__up_ref = new __up_refInfo(this);
-			__up = new __upInfo(this);
-			__up_math = new __up_mathInfo(this);
-			__up_ref = new __up_refInfo(this);
 			__up = new __upInfo(this);
 			__up_math = new __up_mathInfo(this);
 			__up_ref = new __up_refInfo(this);
@@ -428,7 +413,6 @@ namespace IconGraphicsNameSpace
 			Magnitude = new MagnitudeInfo(this);
 			Math_Control = new Math_ControlInfo(this);
 			Minus_y = new Minus_yInfo(this);
-			Phase = new PhaseInfo(this);
 			R_arrow = new R_arrowInfo(this);
 			Rad = new RadInfo(this);
 			Real = new RealInfo(this);
