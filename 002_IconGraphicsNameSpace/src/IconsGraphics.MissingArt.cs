@@ -3,9 +3,9 @@
 // (pathCache) is a placeholder, the rectangle that bounds what the class's own Paint draws
 // (an empty path where the class draws nothing). None of these icons has children, so each
 // name table stays empty. The eight classes at the end stand for icons whose art is missing
-// altogether: blank placeholders that draw nothing. Ten icons also get the Transform that every
-// other icon has (its own, its parents' and the caller's matrices, innermost first), so that
-// they paint into a rectangle and measure in the caller's coordinates.
+// altogether: blank placeholders (BlankIcon) that draw nothing. Ten icons also get the Transform
+// that every other icon has, so that they paint into a rectangle and measure in the caller's
+// coordinates.
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -14,6 +14,38 @@ namespace IconGraphicsNameSpace
 {
 	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
+		// The Transform every icon has: its own, its parents' and the caller's matrices, innermost first.
+		static Matrix ChainTransform(IAIGraphicObject icon, Matrix m)
+		{
+			Matrix result = new Matrix();
+			for (IAIGraphicObject o = icon; o != null; o = o.Parent)
+			{
+				result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
+			}
+			result.Multiply(m, MatrixOrder.Append);
+			return result;
+		}
+
+		// An icon whose art is missing altogether: hidden, no outline, draws nothing.
+		public abstract class BlankIcon : Common, IAIGraphicObject
+		{
+			readonly string name;
+
+			protected BlankIcon(IAIGraphicObject parentObj, string name)
+			{
+				parent = parentObj;
+				isVisible = false;
+				pathCache = new GraphicsPath();
+				hash = new Hashtable();
+				this.name = name;
+			}
+
+			public string Name
+			{
+				get { return name; }
+			}
+		}
+
 		public partial class AmplitudeInfo : Common, IAIGraphicObject
 		{
 			public AmplitudeInfo(IAIGraphicObject parentObj)
@@ -292,13 +324,7 @@ namespace IconGraphicsNameSpace
 
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -332,13 +358,7 @@ namespace IconGraphicsNameSpace
 
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -614,13 +634,7 @@ namespace IconGraphicsNameSpace
 
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -633,13 +647,7 @@ namespace IconGraphicsNameSpace
 
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -652,13 +660,7 @@ namespace IconGraphicsNameSpace
 
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -671,13 +673,7 @@ namespace IconGraphicsNameSpace
 
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -685,13 +681,7 @@ namespace IconGraphicsNameSpace
 		{
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -699,13 +689,7 @@ namespace IconGraphicsNameSpace
 		{
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -713,13 +697,7 @@ namespace IconGraphicsNameSpace
 		{
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -727,13 +705,7 @@ namespace IconGraphicsNameSpace
 		{
 			public override Matrix Transform(Matrix m)
 			{
-				Matrix result = new Matrix();
-				for (IAIGraphicObject o = this; o != null; o = o.Parent)
-				{
-					result.Multiply(o.RelativeTransform(), MatrixOrder.Append);
-				}
-				result.Multiply(m, MatrixOrder.Append);
-				return result;
+				return ChainTransform(this, m);
 			}
 		}
 
@@ -753,132 +725,44 @@ namespace IconGraphicsNameSpace
 			}
 		}
 
-		public partial class value_meanInfo : Common, IAIGraphicObject
+		public class value_meanInfo : BlankIcon
 		{
-			public value_meanInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "value_mean"; }
-			}
+			public value_meanInfo(IAIGraphicObject parentObj) : base(parentObj, "value_mean") { }
 		}
 
-		public partial class Value_MeanInfo : Common, IAIGraphicObject
+		public class Value_MeanInfo : BlankIcon
 		{
-			public Value_MeanInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "Value_Mean"; }
-			}
+			public Value_MeanInfo(IAIGraphicObject parentObj) : base(parentObj, "Value_Mean") { }
 		}
 
-		public partial class Value_StatsInfo : Common, IAIGraphicObject
+		public class Value_StatsInfo : BlankIcon
 		{
-			public Value_StatsInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "Value_Stats"; }
-			}
+			public Value_StatsInfo(IAIGraphicObject parentObj) : base(parentObj, "Value_Stats") { }
 		}
 
-		public partial class SymbolInfo : Common, IAIGraphicObject
+		public class SymbolInfo : BlankIcon
 		{
-			public SymbolInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "Symbol"; }
-			}
+			public SymbolInfo(IAIGraphicObject parentObj) : base(parentObj, "Symbol") { }
 		}
 
-		public partial class Ch3_x_Ch4Info : Common, IAIGraphicObject
+		public class Ch3_x_Ch4Info : BlankIcon
 		{
-			public Ch3_x_Ch4Info(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "Ch3_x_Ch4"; }
-			}
+			public Ch3_x_Ch4Info(IAIGraphicObject parentObj) : base(parentObj, "Ch3_x_Ch4") { }
 		}
 
-		public partial class dBInfo : Common, IAIGraphicObject
+		public class dBInfo : BlankIcon
 		{
-			public dBInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "dB"; }
-			}
+			public dBInfo(IAIGraphicObject parentObj) : base(parentObj, "dB") { }
 		}
 
-		public partial class atanInfo : Common, IAIGraphicObject
+		public class atanInfo : BlankIcon
 		{
-			public atanInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "atan"; }
-			}
+			public atanInfo(IAIGraphicObject parentObj) : base(parentObj, "atan") { }
 		}
 
-		public partial class Tan_yInfo : Common, IAIGraphicObject
+		public class Tan_yInfo : BlankIcon
 		{
-			public Tan_yInfo(IAIGraphicObject parentObj)
-			{
-				parent = parentObj;
-				isVisible = false;
-				pathCache = new GraphicsPath();
-				hash = new Hashtable();
-			}
-
-			public string Name
-			{
-				get { return "Tan_y"; }
-			}
+			public Tan_yInfo(IAIGraphicObject parentObj) : base(parentObj, "Tan_y") { }
 		}
 	}
 }
