@@ -2,9 +2,9 @@ using System.Drawing.Drawing2D;
 
 namespace IconGraphicsNameSpace
 {
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
-        public class Ch3Ch4Info : Common, IAIGraphicObject
+        public partial class Ch3Ch4Info : Common, IAIGraphicObject
         {
             public override IAIGraphicObject[] Children
             {

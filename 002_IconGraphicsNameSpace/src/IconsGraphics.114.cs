@@ -7,12 +7,12 @@ using System.Windows.Forms;
 namespace IconGraphicsNameSpace
 {
 
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
 
         #region NESTED CLASS: MagnitudeInfo
 
-        public class MagnitudeInfo : Common, IAIGraphicObject
+        public partial class MagnitudeInfo : Common, IAIGraphicObject
         {
 
             #region IAIGraphicObject Implementation

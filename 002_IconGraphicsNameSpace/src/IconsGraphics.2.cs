@@ -288,7 +288,7 @@ namespace IconGraphicsNameSpace
             // Background_Items, for one, replaces g.Transform with its own Transform(t) and
             // restores it afterwards, so the assignment above does not carry into its drawing.
             // Children are painted in this sequence, and a later one covers an earlier one where
-            // they overlap. A member named more than once is painted once per occurrence.
+            // they overlap.
             this.Background_Items.Paint(g, t);
             this.Peak_Hits.Paint(g, t);
             this.Hist_Median.Paint(g, t);
@@ -303,7 +303,6 @@ namespace IconGraphicsNameSpace
             this.Hist_Pk_Pk.Paint(g, t);
             this.Hist_Box.Paint(g, t);
             this.Hist_Mean.Paint(g, t);
-            this.Peak_Hits.Paint(g, t);
             this.St_Dev.Paint(g, t);
             this.Average.Paint(g, t);
             this.Statistics.Paint(g, t);
@@ -320,7 +319,6 @@ namespace IconGraphicsNameSpace
             this.PosOvershoot.Paint(g, t);
             this.NegOvershoot.Paint(g, t);
             this.Amplitude.Paint(g, t);
-            this.Hist_Min.Paint(g, t);
             this.Edge_Either.Paint(g, t);
             this.Edge_Down.Paint(g, t);
             this.Edge_Up.Paint(g, t);
@@ -406,14 +404,13 @@ namespace IconGraphicsNameSpace
             this.trigserial.Paint(g, t);
             this.video.Paint(g, t);
             this.window.Paint(g, t);
-            this.Zoom__.Paint(g, t);
+            this.Bus.Paint(g, t);
             this.Zoom__.Paint(g, t);
             this.Zoom.Paint(g, t);
             this.H_bar.Paint(g, t);
             this.Paired.Paint(g, t);
             this.Split.Paint(g, t);
             this.V_bar.Paint(g, t);
-            this.Independent.Paint(g, t);
             this.Tracking.Paint(g, t);
             this.Crosshair.Paint(g, t);
             this.Default.Paint(g, t);
@@ -430,18 +427,7 @@ namespace IconGraphicsNameSpace
             this.yt.Paint(g, t);
             this.Fastframe.Paint(g, t);
             this.Select_controls.Paint(g, t);
-            this.Table.Paint(g, t);
-            this.Zoom.Paint(g, t);
             this.Zoom_Controls.Paint(g, t);
-            this.__up.Paint(g, t);
-            this.__up_math.Paint(g, t);
-            this.__up_ref.Paint(g, t);
-            this.__up.Paint(g, t);
-            this.__up_math.Paint(g, t);
-            this.__up_ref.Paint(g, t);
-            this.__up.Paint(g, t);
-            this.__up_math.Paint(g, t);
-            this.__up_ref.Paint(g, t);
             this.__up.Paint(g, t);
             this.__up_math.Paint(g, t);
             this.__up_ref.Paint(g, t);
@@ -467,7 +453,6 @@ namespace IconGraphicsNameSpace
             this.Magnitude.Paint(g, t);
             this.Math_Control.Paint(g, t);
             this.Minus_y.Paint(g, t);
-            this.Phase.Paint(g, t);
             this.R_arrow.Paint(g, t);
             this.Rad.Paint(g, t);
             this.Real.Paint(g, t);
@@ -533,9 +518,8 @@ namespace IconGraphicsNameSpace
         }
 
         /// <summary>
-        /// Builds a new array on every read. The trailing numbers are array indices. The same
-        /// object can sit at more than one index (Peak_Hits at 1 and 14, for instance), so code
-        /// walking this array meets such an object once per occurrence.
+        /// Builds a new array on every read. The trailing numbers are array indices. Each icon
+        /// sits at one index.
         /// </summary>
         public override IAIGraphicObject[] Children
         {
@@ -555,226 +539,211 @@ namespace IconGraphicsNameSpace
                     this.Hist_Pk_Pk, // 11
                     this.Hist_Box, // 12
                     this.Hist_Mean, // 13
-                    this.Peak_Hits, // 14
-                    this.St_Dev, // 15
-                    this.Average, // 16
-                    this.Statistics, // 17
-                    this.Snapshot, // 18
-                    this.Gating, // 19
-                    this.Ref_Level, // 20
-                    this.Posduty_cycle, // 21
-                    this.Delay, // 22
-                    this.Cycle_RMS, // 23
-                    this.Cycle_Mean, // 24
-                    this.Burst_Width, // 25
-                    this.Backward, // 26
-                    this.NegDuty_Cycle, // 27
-                    this.PosOvershoot, // 28
-                    this.NegOvershoot, // 29
-                    this.Amplitude, // 30
-                    this.Hist_Min, // 31
-                    this.Edge_Either, // 32
-                    this.Edge_Down, // 33
-                    this.Edge_Up, // 34
-                    this.Fall, // 35
-                    this.Forward, // 36
-                    this.Frequency, // 37
-                    this.High, // 38
-                    this.Histogram, // 39
-                    this.Horiz, // 40
-                    this.Independent, // 41
-                    this.Low, // 42
-                    this.Overlay, // 43
-                    this.Pos_Width, // 44
-                    this.mmm, // 45
-                    this.Min_Max, // 46
-                    this.Minimum, // 47
-                    this.Min, // 48
-                    this.Mean, // 49
-                    this.Maximum, // 50
-                    this.Max, // 51
-                    this.Main, // 52
-                    this.Period, // 53
-                    this.Phase, // 54
-                    this.Pk_Pk, // 55
-                    this.Neg_Width, // 56
-                    this.Rise_Time, // 57
-                    this.RMS, // 58
-                    this.Track, // 59
-                    this.Value, // 60
-                    this.value_mean, // 61
-                    this.Vert, // 62
-                    this.Value_Mean, // 63
-                    this.Value_Pass, // 64
-                    this.Value_Stats, // 65
-                    this.Y_Value, // 66
-                    this.Zoom_Meas, // 67
-                    this.Pause, // 68
-                    this.Symbol, // 69
-                    this.FF, // 70
-                    this.RR, // 71
-                    this.Play, // 72
-                    this.Stop, // 73
-                    this.Record, // 74
-                    this.Width, // 75
-                    this.Trigger_Either, // 76
-                    this.Transition, // 77
-                    this.Timeout, // 78
-                    this.Stays_Low, // 79
-                    this.Setup_Hold, // 80
-                    this.Force_Trig, // 81
-                    this.Trig_After_Time, // 82
-                    this.And, // 83
-                    this.Edge, // 84
-                    this.Fifty_percent, // 85
-                    this.A_only, // 86
-                    this.Either, // 87
-                    this.High_res, // 88
-                    this.Envelope, // 89
-                    this.Or, // 90
-                    this.Nor, // 91
-                    this.Nand, // 92
-                    this.Pattern, // 93
-                    this.Pattern_1, // 94
-                    this.Pattern_2, // 95
-                    this.Pattern_3, // 96
-                    this.Peak, // 97
-                    this.Polarity_1, // 98
-                    this.Polarity_2, // 99
-                    this.Runt, // 100
-                    this.Pos, // 101
-                    this.Sample, // 102
-                    this.Serial, // 103
-                    this.Setup_hold, // 104
-                    this.State, // 105
-                    this.Video, // 106
-                    this.Trig_on_event, // 107
-                    this.Glitch, // 108
-                    this.Table, // 109
-                    this.Pattern_4, // 110
-                    this.Comm, // 111
-                    this.Neg, // 112
-                    this.trigcomm, // 113
-                    this.trigserial, // 114
-                    this.video, // 115
-                    this.window, // 116
-                    this.Zoom__, // 117
-                    this.Zoom__, // 118
-                    this.Zoom, // 119
-                    this.H_bar, // 120
-                    this.Paired, // 121
-                    this.Split, // 122
-                    this.V_bar, // 123
-                    this.Independent, // 124
-                    this.Tracking, // 125
-                    this.Crosshair, // 126
-                    this.Default, // 127
-                    this.Default_2, // 128
-                    this.Dots, // 129
-                    this.Frame, // 130
-                    this.Full, // 131
-                    this.Grid, // 132
-                    this.Inherit, // 133
-                    this.Inten, // 134
-                    this.Vector, // 135
-                    this.xy, // 136
-                    this.xyz, // 137
-                    this.yt, // 138
-                    this.Fastframe, // 139
-                    this.Select_controls, // 140
-                    this.Table, // 141
-                    this.Zoom, // 142
-                    this.Zoom_Controls, // 143
-                    this.__up, // 144
-                    this.__up_math, // 145
-                    this.__up_ref, // 146
-                    this.__up, // 147
-                    this.__up_math, // 148
-                    this.__up_ref, // 149
-                    this.__up, // 150
-                    this.__up_math, // 151
-                    this.__up_ref, // 152
-                    this.__up, // 153
-                    this.__up_math, // 154
-                    this.__up_ref, // 155
-                    this.Down, // 156
-                    this.Edge_down, // 157
-                    this.Edge_up, // 158
-                    this.Left, // 159
-                    this.Right, // 160
-                    this.Up, // 161
-                    this.Ch1Ch2, // 162
-                    this.Ch1_x_Ch2, // 163
-                    this.Ch3Ch4, // 164
-                    this.Ch3_x_Ch4, // 165
-                    this.dB, // 166
-                    this.dBm, // 167
-                    this.Deg, // 168
-                    this.Derivative, // 169
-                    this.Exp, // 170
-                    this.Imag, // 171
-                    this.Integral, // 172
-                    this.L_arrow, // 173
-                    this.Log_e, // 174
-                    this.Magnitude, // 175
-                    this.Math_Control, // 176
-                    this.Minus_y, // 177
-                    this.Phase, // 178
-                    this.R_arrow, // 179
-                    this.Rad, // 180
-                    this.Real, // 181
-                    this.sqrt, // 182
-                    this.va, // 183
-                    this.y_bar, // 184
-                    this.Log_y, // 185
-                    this.Math_controls, // 186
-                    this.acos, // 187
-                    this.asin_y, // 188
-                    this.atan, // 189
-                    this.ceil, // 190
-                    this.cos_y, // 191
-                    this.cos_h, // 192
-                    this.fabs, // 193
-                    this.floor, // 194
-                    this.Hist_box, // 195
-                    this.ire, // 196
-                    this.mark_long, // 197
-                    this.mark_short, // 198
-                    this.Math_max, // 199
-                    this.Math_min, // 200
-                    this.mv, // 201
-                    this.Ref_hist, // 202
-                    this.Screen, // 203
-                    this.Sin, // 204
-                    this.Sinh_y, // 205
-                    this.Tan_y, // 206
-                    this.tanh_y, // 207
-                    this.Zoom_add, // 208
-                    this.Zoom_back, // 209
-                    this.zoomcheck_i, // 210
-                    this.zoom_delete, // 211
-                    this.zoom_ff, // 212
-                    this.zoom_rewind, // 213
-                    this.zoom_forward, // 214
-                    this.zoom_next, // 215
-                    this.zoom_prev, // 216
-                    this.zoom_stop, // 217
-                    this.zoom_lock_i, // 218
-                    this.zoom_lock, // 219
-                    this.SPI, // 220
-                    this.I2C, // 221
-                    this.CAN, // 222
-                    this.RS232, // 223
-                    this.GroupDelay, // 224
-                    this.AppStop, // 225
-                    this.AppRun, // 226
-                    this.AppSingle, // 227
-                    this.AppRecalc, // 228
-                    this.AppClear, // 229
-                    this.ReadWrite, // 230
-                    this.Write, // 231
-                    this.Read, // 232
-                    this.AcRms,	// 233
+                    this.St_Dev, // 14
+                    this.Average, // 15
+                    this.Statistics, // 16
+                    this.Snapshot, // 17
+                    this.Gating, // 18
+                    this.Ref_Level, // 19
+                    this.Posduty_cycle, // 20
+                    this.Delay, // 21
+                    this.Cycle_RMS, // 22
+                    this.Cycle_Mean, // 23
+                    this.Burst_Width, // 24
+                    this.Backward, // 25
+                    this.NegDuty_Cycle, // 26
+                    this.PosOvershoot, // 27
+                    this.NegOvershoot, // 28
+                    this.Amplitude, // 29
+                    this.Edge_Either, // 30
+                    this.Edge_Down, // 31
+                    this.Edge_Up, // 32
+                    this.Fall, // 33
+                    this.Forward, // 34
+                    this.Frequency, // 35
+                    this.High, // 36
+                    this.Histogram, // 37
+                    this.Horiz, // 38
+                    this.Independent, // 39
+                    this.Low, // 40
+                    this.Overlay, // 41
+                    this.Pos_Width, // 42
+                    this.mmm, // 43
+                    this.Min_Max, // 44
+                    this.Minimum, // 45
+                    this.Min, // 46
+                    this.Mean, // 47
+                    this.Maximum, // 48
+                    this.Max, // 49
+                    this.Main, // 50
+                    this.Period, // 51
+                    this.Phase, // 52
+                    this.Pk_Pk, // 53
+                    this.Neg_Width, // 54
+                    this.Rise_Time, // 55
+                    this.RMS, // 56
+                    this.Track, // 57
+                    this.Value, // 58
+                    this.value_mean, // 59
+                    this.Vert, // 60
+                    this.Value_Mean, // 61
+                    this.Value_Pass, // 62
+                    this.Value_Stats, // 63
+                    this.Y_Value, // 64
+                    this.Zoom_Meas, // 65
+                    this.Pause, // 66
+                    this.Symbol, // 67
+                    this.FF, // 68
+                    this.RR, // 69
+                    this.Play, // 70
+                    this.Stop, // 71
+                    this.Record, // 72
+                    this.Width, // 73
+                    this.Trigger_Either, // 74
+                    this.Transition, // 75
+                    this.Timeout, // 76
+                    this.Stays_Low, // 77
+                    this.Setup_Hold, // 78
+                    this.Force_Trig, // 79
+                    this.Trig_After_Time, // 80
+                    this.And, // 81
+                    this.Edge, // 82
+                    this.Fifty_percent, // 83
+                    this.A_only, // 84
+                    this.Either, // 85
+                    this.High_res, // 86
+                    this.Envelope, // 87
+                    this.Or, // 88
+                    this.Nor, // 89
+                    this.Nand, // 90
+                    this.Pattern, // 91
+                    this.Pattern_1, // 92
+                    this.Pattern_2, // 93
+                    this.Pattern_3, // 94
+                    this.Peak, // 95
+                    this.Polarity_1, // 96
+                    this.Polarity_2, // 97
+                    this.Runt, // 98
+                    this.Pos, // 99
+                    this.Sample, // 100
+                    this.Serial, // 101
+                    this.Setup_hold, // 102
+                    this.State, // 103
+                    this.Video, // 104
+                    this.Trig_on_event, // 105
+                    this.Glitch, // 106
+                    this.Table, // 107
+                    this.Pattern_4, // 108
+                    this.Comm, // 109
+                    this.Neg, // 110
+                    this.trigcomm, // 111
+                    this.trigserial, // 112
+                    this.video, // 113
+                    this.window, // 114
+                    this.Bus, // 115
+                    this.Zoom__, // 116
+                    this.Zoom, // 117
+                    this.H_bar, // 118
+                    this.Paired, // 119
+                    this.Split, // 120
+                    this.V_bar, // 121
+                    this.Tracking, // 122
+                    this.Crosshair, // 123
+                    this.Default, // 124
+                    this.Default_2, // 125
+                    this.Dots, // 126
+                    this.Frame, // 127
+                    this.Full, // 128
+                    this.Grid, // 129
+                    this.Inherit, // 130
+                    this.Inten, // 131
+                    this.Vector, // 132
+                    this.xy, // 133
+                    this.xyz, // 134
+                    this.yt, // 135
+                    this.Fastframe, // 136
+                    this.Select_controls, // 137
+                    this.Zoom_Controls, // 138
+                    this.__up, // 139
+                    this.__up_math, // 140
+                    this.__up_ref, // 141
+                    this.Down, // 142
+                    this.Edge_down, // 143
+                    this.Edge_up, // 144
+                    this.Left, // 145
+                    this.Right, // 146
+                    this.Up, // 147
+                    this.Ch1Ch2, // 148
+                    this.Ch1_x_Ch2, // 149
+                    this.Ch3Ch4, // 150
+                    this.Ch3_x_Ch4, // 151
+                    this.dB, // 152
+                    this.dBm, // 153
+                    this.Deg, // 154
+                    this.Derivative, // 155
+                    this.Exp, // 156
+                    this.Imag, // 157
+                    this.Integral, // 158
+                    this.L_arrow, // 159
+                    this.Log_e, // 160
+                    this.Magnitude, // 161
+                    this.Math_Control, // 162
+                    this.Minus_y, // 163
+                    this.R_arrow, // 164
+                    this.Rad, // 165
+                    this.Real, // 166
+                    this.sqrt, // 167
+                    this.va, // 168
+                    this.y_bar, // 169
+                    this.Log_y, // 170
+                    this.Math_controls, // 171
+                    this.acos, // 172
+                    this.asin_y, // 173
+                    this.atan, // 174
+                    this.ceil, // 175
+                    this.cos_y, // 176
+                    this.cos_h, // 177
+                    this.fabs, // 178
+                    this.floor, // 179
+                    this.Hist_box, // 180
+                    this.ire, // 181
+                    this.mark_long, // 182
+                    this.mark_short, // 183
+                    this.Math_max, // 184
+                    this.Math_min, // 185
+                    this.mv, // 186
+                    this.Ref_hist, // 187
+                    this.Screen, // 188
+                    this.Sin, // 189
+                    this.Sinh_y, // 190
+                    this.Tan_y, // 191
+                    this.tanh_y, // 192
+                    this.Zoom_add, // 193
+                    this.Zoom_back, // 194
+                    this.zoomcheck_i, // 195
+                    this.zoom_delete, // 196
+                    this.zoom_ff, // 197
+                    this.zoom_rewind, // 198
+                    this.zoom_forward, // 199
+                    this.zoom_next, // 200
+                    this.zoom_prev, // 201
+                    this.zoom_stop, // 202
+                    this.zoom_lock_i, // 203
+                    this.zoom_lock, // 204
+                    this.SPI, // 205
+                    this.I2C, // 206
+                    this.CAN, // 207
+                    this.RS232, // 208
+                    this.GroupDelay, // 209
+                    this.AppStop, // 210
+                    this.AppRun, // 211
+                    this.AppSingle, // 212
+                    this.AppRecalc, // 213
+                    this.AppClear, // 214
+                    this.ReadWrite, // 215
+                    this.Write, // 216
+                    this.Read, // 217
+                    this.AcRms,	// 218
                 };
             }
         }
