@@ -3,10 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Shared_Controls;
 using System.IO;
 using System.Reflection;
-using BeltaraUIRef;
 using System.Net;
 using System.Management;
 using Microsoft.Win32;
@@ -212,7 +210,7 @@ namespace Lxi
                            
                             if (File.Exists(exePath))
                             {
-                                Process.Start(exePath);
+                                myLXIService = Process.Start(exePath);
                             }
                         }
                     }
