@@ -25,6 +25,8 @@ namespace Lxi
             MaximizeBox = false;
             ShowInTaskbar = false;
             Controls.Add(indicator);
+            // Any resize makes MisaRex take the size of its images.
+            indicator.Size = System.Drawing.Size.Empty;
             ClientSize = indicator.Size;
             stateTimer.Interval = 1000;
             stateTimer.Tick += delegate { UpdateState(); };
