@@ -28,6 +28,8 @@ namespace Tests.ISDBClient
 
         public IsdbFixture()
         {
+            // The client reads the registry: the test run's registry must be in place first.
+            TestEnvironment.Ensure();
             // The folder that isdbdll.dll was loaded from for the client's reference: the test output
             // folder, or the test host's shadow copy of it. Other tests get their directory back.
             string directory = Environment.CurrentDirectory;
