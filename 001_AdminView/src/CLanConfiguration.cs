@@ -5,9 +5,9 @@ using System.Xml;
 using System.Net.NetworkInformation;
 using System.Management;
 using System.Net;
-using DataAccess.DataService;
+using static DataAccess.DataService;
 using Common;
-using DataAccess.CommonService;
+using static DataAccess.CommonService;
 
 namespace Admin.View
 {

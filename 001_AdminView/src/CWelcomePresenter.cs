@@ -1,8 +1,8 @@
 using System;
 using System.Xml;
 using Common;
-using DataAccess.DataService;
-using DataAccess.CommonService;
+using static DataAccess.DataService;
+using static DataAccess.CommonService;
 
 namespace Admin.View
 {

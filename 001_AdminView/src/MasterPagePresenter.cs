@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Xml;
-using DataAccess.DataService;
-using DataAccess.CommonService;
+using static DataAccess.DataService;
+using static DataAccess.CommonService;
 
 namespace Admin.View
 {

@@ -3,8 +3,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Admin.View;
-using DataAccess.CommonService;
-using DataAccess.DataService;
+using static DataAccess.CommonService;
+using static DataAccess.DataService;
 namespace LXI_BELTARA
 {
     public partial class Default : System.Web.UI.Page,IWelcome

@@ -3,8 +3,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Admin.View;
-using DataAccess.DataService;
-using DataAccess.CommonService;
+using static DataAccess.DataService;
+using static DataAccess.CommonService;
 
 namespace LXI_BELTARA.Shared
 {
