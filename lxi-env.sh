@@ -7,6 +7,8 @@ export LXI_WMI_STATE=${LXI_WMI_STATE:-$root/.run/wmi-state.xml}
 export LXI_VXI11_STATE=${LXI_VXI11_STATE:-$root/.run/vxi11-state.xml}
 export LXI_IIS_CONFIG=${LXI_IIS_CONFIG:-$root/.run/applicationHost.xml}
 export LXI_VISA_IDN=${LXI_VISA_IDN-ZALROTOR,DPO5X1,C000001,CF:91.1CT FV:1.0.0}
+export LXI_WEB_PORT=${LXI_WEB_PORT:-8080}                      # the web site's port on 127.0.0.1
+export LXI_WEB_RUN=${LXI_WEB_RUN:-$root/.run/web}              # the web hosts' state and logs
 # LXI_LOG_FILE: where the logging stand-in writes; unset, it writes to standard error.
 
 # The registry an installer would write, put in place where it is not there yet.
