@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Admin.View;
@@ -42,9 +43,9 @@ namespace LXI_BELTARA
         #endregion
         #region METHODS
         /// <summary>
-        /// Applies the page after the login password is checked: the password change first when it
-        /// is asked for (old password, then new against confirmation), then host name, description
-        /// and the network settings.
+        /// Applies the page after the login password is checked: host name, description, the network
+        /// settings and, when it is asked for, the password change, which needs the old password and
+        /// a new one that matches its confirmation.
         /// </summary>
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
@@ -68,11 +69,16 @@ namespace LXI_BELTARA
                         lblMessage.Text = (string)GetGlobalResourceObject(cConstant.CstrMessages, cConstant.Cstrpasswordmsg);
                         return;
                     }
-                    presenter.ChangePassword();
                 }
                 presenter.ChangeHostName();
                 presenter.ChangeDescription();
                 presenter.SetNetworkDetails();
+                // IIS restarts the application when web.config changes; Mono's ASP.NET keeps the old
+                // credentials after a save through the configuration API, so the page restarts it.
+                if (password && presenter.ChangePassword())
+                {
+                    HttpRuntime.UnloadAppDomain();
+                }
             }
             catch (Exception ex)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -30,7 +31,18 @@ namespace Tests.Web
 
         private static string Argument(XElement call, string name)
         {
-            return string.Join(",", call.Elements("argument").Single(a => (string)a.Attribute("name") == name).Elements("item").Select(i => i.Value));
+            XElement argument = call.Elements("argument").Single(a => (string)a.Attribute("name") == name);
+            return argument.Elements("item").Any() ? string.Join(",", argument.Elements("item").Select(i => i.Value)) : argument.Value;
+        }
+
+        private static string Message(string html)
+        {
+            return SiteHost.Label(html, "ctl00_MainContent_lblMessage");
+        }
+
+        private static string Resource(string name)
+        {
+            return XElement.Load(Path.Combine(SiteHost.Folder, "App_GlobalResources", "Messages.resx")).Elements("data").Single(d => (string)d.Attribute("name") == name).Element("value").Value;
         }
 
         [Fact]
@@ -70,6 +82,87 @@ namespace Tests.Web
             Assert.Equal("0", SiteHost.Form(site.Get("Default.aspx"))["ctl00$radOnOff"]);
             site.Post("Default.aspx", html, "__EVENTTARGET", "ctl00$radOnOff", "ctl00$radOnOff", "1");
             Assert.Equal("1", SiteHost.Written("indicatorstatus", "StatusValue", "1"));
+        }
+
+        [Fact]
+        public void TheLanPageShowsTheNetworkAndAppliesItsChanges()
+        {
+            string html = site.Get(Lan);
+            Dictionary<string, string> form = SiteHost.Form(html);
+            Func<string, string> address = name => string.Join(".", Enumerable.Range(1, 4).Select(i => form[SiteHost.Main + "txt" + name + i]));
+            string[] dns = NetworkInterface.GetAllNetworkInterfaces().Where(n => n.OperationalStatus == OperationalStatus.Up)
+                .SelectMany(n => n.GetIPProperties().DnsAddresses).Select(a => a.ToString()).Where(a => !a.Contains(":")).ToArray();
+            string preferred = dns.FirstOrDefault() ?? "...", alternate = dns.Length > 1 ? dns.Last() : "...";
+            Assert.Equal(new[] { "scope1", "DPO5X1-C000001", Environment.UserDomainName, "192.0.2.10", "255.255.255.0", "192.0.2.1", preferred, alternate },
+                new[] { form[SiteHost.Main + "txtHostName"], form[SiteHost.Main + "txtDescription"], SiteHost.Label(html, "ctl00_MainContent_lblDomain"),
+                    address("Ip"), address("Mask"), address("Gateway"), address("PreferedDns"), address("AlternateDns") });
+            Assert.False(form.ContainsKey(SiteHost.Main + "chkDhcp"));
+
+            // A new host name and a static address.
+            html = site.Post(Lan, html, SiteHost.Main + "txtHostName", "bench-scope", SiteHost.Main + "txtIp4", "20",
+                SiteHost.Main + "txtPassword", site.Password, SiteHost.Main + "btnSubmit", "Submit");
+            Assert.Equal("", Message(html));
+            XElement enableStatic = Calls("EnableStatic").Last();
+            Assert.Equal("192.0.2.20", Argument(enableStatic, "IPAddress"));
+            Assert.Equal("255.255.255.0", Argument(enableStatic, "SubnetMask"));
+            Assert.Equal("192.0.2.1", Argument(Calls("SetGateways").Last(), "DefaultIPGateway"));
+            Assert.Equal(preferred + "," + alternate, Argument(Calls("SetDNSServerSearchOrder").Last(), "DNSServerSearchOrder"));
+            Assert.Equal("bench-scope", Argument(Calls("Rename").Last(), "Name"));
+            Assert.Equal("bench-scope", SiteHost.Written("", "LANHostName", "bench-scope"));
+            Assert.Equal("bench-scope.local.", SiteHost.Written("", "mDNSHostName", "bench-scope.local."));
+
+            // A new description and DHCP.
+            int dhcp = Calls("EnableDHCP").Length;
+            html = site.Post(Lan, site.Get(Lan), SiteHost.Main + "txtDescription", "Bench scope", SiteHost.Main + "chkDhcp", "on",
+                SiteHost.Main + "txtPassword", site.Password, SiteHost.Main + "btnSubmit", "Submit");
+            Assert.Equal("", Message(html));
+            Assert.True(Calls("EnableDHCP").Length > dhcp);
+            Assert.Equal("Bench scope", SiteHost.Written("", "LANServiceName", "Bench scope"));
+            Assert.Equal("Bench scope", SiteHost.Written("userservicename", "UserServiceName", "Bench scope"));
+        }
+
+        [Fact]
+        public void AWrongPasswordIsRefused()
+        {
+            int calls = Calls("Rename").Length;
+            string html = site.Post(Lan, site.Get(Lan), SiteHost.Main + "txtPassword", "wrong", SiteHost.Main + "btnSubmit", "Submit");
+            Assert.Equal(cConstant.CstrInvalidPassword, Message(html));
+            Assert.Equal(calls, Calls("Rename").Length);
+        }
+
+        [Fact]
+        public void ThePasswordChangeChecksTheOldPasswordAndSavesTheNewHash()
+        {
+            string html = site.Get(Lan);
+            Func<string, string, string> change = (oldPassword, confirmation) => Message(site.Post(Lan, html, SiteHost.Main + "txtPassword", site.Password,
+                SiteHost.Main + "chkChangePassword", "on", SiteHost.Main + "txtOldPassword", oldPassword, SiteHost.Main + "txtNewPassword", "scope-2",
+                SiteHost.Main + "txtConfirmPassword", confirmation, SiteHost.Main + "btnSubmit", "Submit"));
+            Assert.Equal(cConstant.CstrInvalidPassword, change("wrong", "scope-2"));
+            Assert.Equal(Resource(cConstant.Cstrpasswordmsg), change(site.Password, "scope-3"));
+            Assert.Equal("", change(site.Password, "scope-2"));
+            Assert.Equal(FormsAuthentication.HashPasswordForStoringInConfigFile("scope-2", "SHA1"),
+                (string)XElement.Load(Path.Combine(SiteHost.Folder, "web.config")).Descendants("user").Single().Attribute("password"));
+
+            string old = site.Password;
+            site.Password = "scope-2";
+            Func<string, string> login = password => Message(site.Post(Lan, site.Get(Lan), SiteHost.Main + "txtPassword", password, SiteHost.Main + "btnSubmit", "Submit"));
+            Assert.Equal("", login("scope-2"));
+            Assert.Equal(cConstant.CstrInvalidPassword, login(old));
+        }
+
+        [Fact]
+        public void WithoutTheIdentificationXmlThePagesAlert()
+        {
+            File.Move(SiteHost.XmlPath, SiteHost.XmlPath + ".away");
+            try
+            {
+                Assert.Contains("alert('" + Resource("Admin") + "')", site.Get("Default.aspx"));
+                Assert.Contains("alert('" + Resource("Admin") + "')", site.Get(Lan));
+            }
+            finally
+            {
+                File.Move(SiteHost.XmlPath + ".away", SiteHost.XmlPath);
+            }
         }
     }
 }
