@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -74,10 +75,11 @@ namespace LXI_BELTARA
                 presenter.ChangeDescription();
                 presenter.SetNetworkDetails();
                 // IIS restarts the application when web.config changes; Mono's ASP.NET keeps the old
-                // credentials after a save through the configuration API, so the page restarts it.
+                // credentials after a save through the configuration API, so the page restarts it,
+                // a moment after this answer: Mono loses the requests that come in while it restarts.
                 if (password && presenter.ChangePassword())
                 {
-                    HttpRuntime.UnloadAppDomain();
+                    Task.Delay(2000).ContinueWith(task => HttpRuntime.UnloadAppDomain());
                 }
             }
             catch (Exception ex)

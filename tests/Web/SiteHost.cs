@@ -22,7 +22,7 @@ namespace Tests.Web
     public sealed class SiteHost : IDisposable
     {
         public const string Main = "ctl00$MainContent$";
-        public static readonly string Folder = Path.Combine(TestEnvironment.RunFolder, "site");
+        public static readonly string Folder = Path.Combine(TestEnvironment.RunFolder, "www");
         public static readonly string XmlPath = Path.Combine(Folder, "lxi", "identification", "LXIIdentification.xml");
         public static readonly string Xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
             + "<LXIDevice xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns=\"http://www.lxistandard.org/InstrumentIdentification/1.0\">"
@@ -33,7 +33,7 @@ namespace Tests.Web
             + "<Hostname>scope1</Hostname><IPAddress>192.0.2.10</IPAddress><SubnetMask>255.255.255.0</SubnetMask><MACAddress>00-11-22-33-44-55</MACAddress>"
             + "<Gateway>192.0.2.1</Gateway><DHCPEnabled>false</DHCPEnabled><AutoIPEnabled>false</AutoIPEnabled></Interface>"
             + "<LXIClass>C</LXIClass><LXIVersion>1.3</LXIVersion></LXIDevice>";
-        private static readonly string[] Seeded = { "WebPath", "mDNSHostName", "InstrumentImage", "IDNString" };
+        private static readonly string[] Seeded = { "WebPath", "mDNSHostName", "InstrumentImage", "IDNString", "LANHostName", "LANServiceName" };
 
         private readonly Dictionary<string, string> settings = new Dictionary<string, string>();
         private readonly Dictionary<string, object> before = new Dictionary<string, object>();
@@ -56,7 +56,7 @@ namespace Tests.Web
             File.WriteAllText(XmlPath, Xml);
             // What the installer and the tray program put in the registry.
             RegistryKey lxi = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Wow6432Node\Zalrotor\LXI", true);
-            string[] values = { Folder, "scope1.local.", "DPO-4104-oscilloscope.jpg", TestEnvironment.Identity };
+            string[] values = { Folder, "scope1.local.", "DPO-4104-oscilloscope.jpg", TestEnvironment.Identity, " ", " " };
             for (int i = 0; i < Seeded.Length; i++)
             {
                 before[Seeded[i]] = lxi.GetValue(Seeded[i]);

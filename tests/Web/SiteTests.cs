@@ -143,6 +143,8 @@ namespace Tests.Web
             Assert.Equal(FormsAuthentication.HashPasswordForStoringInConfigFile("scope-2", "SHA1"),
                 (string)XElement.Load(Path.Combine(SiteHost.Folder, "web.config")).Descendants("user").Single().Attribute("password"));
 
+            // The site restarts its application two seconds after the change.
+            System.Threading.Thread.Sleep(5000);
             string old = site.Password;
             site.Password = "scope-2";
             Func<string, string> login = password => Message(site.Post(Lan, site.Get(Lan), SiteHost.Main + "txtPassword", password, SiteHost.Main + "btnSubmit", "Submit"));
