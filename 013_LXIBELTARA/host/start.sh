@@ -10,7 +10,7 @@ mkdir -p "$LXI_WEB_RUN"
 rm -f "$LXI_WEB_RUN/fastcgi.socket"
 sed -e "s|@PORT@|$LXI_WEB_PORT|g" -e "s|@SITE@|$site|g" -e "s|@RUN@|$LXI_WEB_RUN|g" -e "s|@USER@|$(id -un)|g" "$here/nginx.conf" > "$LXI_WEB_RUN/nginx.conf"
 trap 'kill $(cat "$LXI_WEB_RUN"/*.pid 2>/dev/null) 2>/dev/null; rm -f "$LXI_WEB_RUN"/*.pid' EXIT INT TERM
-fastcgi-mono-server4 --applications="/:$site" --socket="unix:$LXI_WEB_RUN/fastcgi.socket" --logfile="$LXI_WEB_RUN/fastcgi.log" &
+fastcgi-mono-server4 --applications="/:$site" --socket=unix --filename="$LXI_WEB_RUN/fastcgi.socket" --logfile="$LXI_WEB_RUN/fastcgi.log" &
 echo $! > "$LXI_WEB_RUN/fastcgi.pid"
 nginx -p "$LXI_WEB_RUN" -c "$LXI_WEB_RUN/nginx.conf" -e "$LXI_WEB_RUN/nginx-error.log" &
 wait -n
