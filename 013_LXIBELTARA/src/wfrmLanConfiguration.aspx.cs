@@ -32,13 +32,13 @@ namespace LXI_BELTARA
             {
                 if (!IsPostBack && !presenter.GetNetworkDetailsFromXML(Server.MapPath(cConstant.CstrXmlPath)))
                 {
-                    ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject(cConstant.CstrMessages, "Admin") + "');window.location.href='Default.aspx';</script>");
+                    Alert();
                 }
             }
             catch (Exception ex)
             {
                 GlobalService.LogException(ex);
-                ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject(cConstant.CstrMessages, "Admin") + "');window.location.href='Default.aspx';</script>");
+                Alert();
             }
         }
         #endregion
@@ -85,8 +85,17 @@ namespace LXI_BELTARA
             catch (Exception ex)
             {
                 GlobalService.LogException(ex);
-                ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject(cConstant.CstrMessages, "Admin") + "');window.location.href='Default.aspx';</script>");
+                Alert();
             }
+        }
+
+        /// <summary>
+        /// The alert of the site's pages: the identification could not be read; it goes back to the
+        /// welcome page.
+        /// </summary>
+        private void Alert()
+        {
+            ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject(cConstant.CstrMessages, "Admin") + "');window.location.href='Default.aspx';</script>");
         }
 
         private static string GetAddress(params TextBox[] octets)
