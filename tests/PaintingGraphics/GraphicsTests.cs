@@ -7,6 +7,9 @@ using Xunit;
 
 namespace Tests.PaintingGraphics
 {
+    // The web site's 007_Common is a namespace Common too.
+    using Common = PaintingNameSpace.Common;
+
     public class GraphicsTests
     {
         // Layers whose gradient fills libgdiplus refuses (OutOfMemory) at the controls' size; Windows draws them (see README).

@@ -28,6 +28,8 @@ namespace Lxi
             // Any resize makes MisaRex take the size of its images.
             indicator.Size = System.Drawing.Size.Empty;
             ClientSize = indicator.Size;
+            // Mono runs a timer only on a thread whose message queue exists: the form's handle makes it.
+            CreateHandle();
             stateTimer.Interval = 1000;
             stateTimer.Tick += delegate { UpdateState(); };
             stateTimer.Start();
