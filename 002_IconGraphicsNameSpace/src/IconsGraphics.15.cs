@@ -7,14 +7,14 @@ namespace IconGraphicsNameSpace
 	/// <summary>
 	/// Outer class that holds the icon types; only the nested histogram icon is shown here.
 	/// </summary>
-	public class IconsGraphics : Common, IAIGraphicObject
+	public partial class IconsGraphics : Common, IAIGraphicObject
 	{
 		/// <summary>
 		/// Histogram icon: eleven grey bars with a grey outlined column, a navy copy of the bars
 		/// shifted up and left, and a green outline on top. Later shapes paint over earlier ones,
 		/// so the order of the blocks sets what is visible.
 		/// </summary>
-		public class Hist_1Info : Common, IAIGraphicObject
+		public partial class Hist_1Info : Common, IAIGraphicObject
 		{
 			/// <summary>
 			/// Draws the icon into g, using t as the outer transform that is applied after this

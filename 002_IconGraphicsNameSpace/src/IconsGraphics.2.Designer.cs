@@ -4,8 +4,8 @@ namespace IconGraphicsNameSpace {
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
 
-    public class IconsGraphics : Common, IAIGraphicObject {
-        public class Hist_Pk_PkInfo : Common, IAIGraphicObject {
+    public partial class IconsGraphics : Common, IAIGraphicObject {
+        public partial class Hist_Pk_PkInfo : Common, IAIGraphicObject {
             public override void Paint(System.Drawing.Graphics g, System.Drawing.Drawing2D.Matrix t)
             {
                 if (IsVisible == false)

@@ -5,14 +5,12 @@ namespace  IconGraphicsNameSpace
     using System.Drawing.Drawing2D;
     using System.Drawing.Text;
     using System.Windows.Forms;
-    using TechnologyNameSpace;
-    using SemanticsNameSpace;
 
 
 
-    public class IconsGraphics : Common, IAIGraphicObject
+    public partial class IconsGraphics : Common, IAIGraphicObject
     {
-        public class Pattern_3Info : Common, IAIGraphicObject
+        public partial class Pattern_3Info : Common, IAIGraphicObject
         {
             public override void Paint(Graphics g, Matrix t)
             {
