@@ -21,6 +21,9 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// When clicked, the button acts as a check box.
     /// </summary>
-    Check
+    Check,
+
+    /// <summary>The name the button pad gives a push button: Push.</summary>
+    Action = Push
   }
 }

@@ -20,6 +20,20 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// Show the button label option caption
     /// </summary>
-    ShowCaption
+    ShowCaption,
+
+    /// <summary>The names the buttons and the button pad give these options: no label (None)</summary>
+    Hide = None,
+    Hidden = None,
+    IconOnly = None,
+
+    /// <summary>the label above the button (Show)</summary>
+    Top = Show,
+    ButtonText = Show,
+    CaptionOnly = Show,
+
+    /// <summary>the label showing the caption text (ShowCaption)</summary>
+    Bottom = ShowCaption,
+    LeftText = ShowCaption
   }
 }

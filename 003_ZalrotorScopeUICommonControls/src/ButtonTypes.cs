@@ -20,6 +20,15 @@ namespace Zalrotor.Scope.UI.CommonControls
     Notifier,
 
     /// <summary>Stop Button type</summary>
-    Stop
+    Stop,
+
+    /// <summary>The names the push button and the button pad give these types.</summary>
+    Regular = Action,
+    Text = Action,
+    ButtonNav = Navigation,
+    ButtonGreen = Apply,
+    ButtonNotifier = Notifier,
+    ButtonRed = Stop,
+    ButtonStop = Stop
   }
 }

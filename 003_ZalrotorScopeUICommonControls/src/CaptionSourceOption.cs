@@ -25,6 +25,21 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// Specify the ID of the caption in CaptionID
     /// </summary>
-    CaptionId
+    CaptionId,
+
+    /// <summary>
+    /// No caption text: the caption keeps what it was given and takes no text from the parameter
+    /// or the button face.
+    /// </summary>
+    None,
+
+    /// <summary>The names the controls give these options.</summary>
+    LongLabel = Long,
+    ShortLabel = Short,
+    UserText = Mannual,
+    UserDefined = Mannual,
+    DataSource = CaptionId,
+    NoText = None,
+    Hidden = None
   }
 }

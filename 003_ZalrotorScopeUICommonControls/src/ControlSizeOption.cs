@@ -25,6 +25,11 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// The control acquires a large size when placed on a layout control.
     /// </summary>
-    Large
+    Large,
+
+    /// <summary>The names the controls give these sizes.</summary>
+    Default = Normal,
+    UserDefine = Variable,
+    ExtraLarge = Large
   }
 }

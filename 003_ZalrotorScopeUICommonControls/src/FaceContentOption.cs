@@ -40,6 +40,24 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// The control is displaying an image on the Top and text other side of image.
     /// </summary>
-    TopImageText
+    TopImageText,
+
+    /// <summary>The names the buttons and the button pad give these options.</summary>
+    TextOnly = Text,
+    ButtonText = Text,
+    BestFit = Text,
+    ImageOnly = Image,
+    VectorImageOnly = AIImage,
+    VectorImage = AIImage,
+    ImageVectorImage = None,
+    Hidden = None,
+    ImageText = LeftImage,
+    LeftTextImage = LeftImage,
+    TextAndImageOnLeft = LeftImage,
+    TextImage = TopImageText,
+    TopTextImage = TopImageText,
+    TextAndImageOnTop = TopImageText,
+    DoodleChoiceSelect = LeftImageText,
+    CustomVectorImage = LeftImageText
   }
 }

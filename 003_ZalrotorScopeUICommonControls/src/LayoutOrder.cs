@@ -15,6 +15,10 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// Arranges child controls in a column.
     /// </summary>
-    Column
+    Column,
+
+    /// <summary>The names the button pad gives these orders.</summary>
+    HorizontalFirst = Row,
+    VerticalFirst = Column
   }
 }

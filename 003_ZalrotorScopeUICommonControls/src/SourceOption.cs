@@ -15,6 +15,17 @@ namespace Zalrotor.Scope.UI.CommonControls
     /// <summary>
     /// Use the list (such as the ScopeTypeList).
     /// </summary>
-    DataSource
+    DataSource,
+
+    /// <summary>The names the buttons give these sources: the parameter's labels (DataSource)</summary>
+    UI = DataSource,
+    Multitext = DataSource,
+    ConnectedIsdbParam = DataSource,
+
+    /// <summary>the button's own text (Manual)</summary>
+    None = Manual,
+    UserDefined = Manual,
+    ButtonText = Manual,
+    UserEntry = Manual
   }
 }

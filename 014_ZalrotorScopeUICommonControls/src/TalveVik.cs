@@ -1004,7 +1004,7 @@ namespace Zalrotor.Scope.UI.CommonControls
                         break;
                     }
                     if (p_bEnumGrayList[i] != m_bEnumValueGrayedList[i])
-                        m_objControls[i].Enabled = p_bEnumGrayList[i];
+                        m_objControls[i].Enabled = !p_bEnumGrayList[i];
                 }
 
                 if (l_bMisMatchDetected)

@@ -178,6 +178,30 @@ namespace Zalrotor.Scope.UI.Constants
 			BlackAndWhite = 1,
 			ColorInkSaver = 2,
 			BlackAndWhiteInkSaver = 3,
+
+			/// <summary>
+			/// The names the controls give the schemes: on screen, in colour (Default)
+			/// </summary>
+			Standard = Default,
+			DarkMode = Default,
+			Color = Default,
+			ColorOnDot = Default,
+			Normal = Default,
+			Dark = Default,
+			eNormal = Default,
+			/// <summary>
+			/// captures that keep the controls' colours without their filled backgrounds (ColorInkSaver)
+			/// </summary>
+			Invert = ColorInkSaver,
+			Monochrome = ColorInkSaver,
+			eDisabled = ColorInkSaver,
+			/// <summary>
+			/// black-and-white captures (BlackAndWhite, BlackAndWhiteInkSaver)
+			/// </summary>
+			Menu = BlackAndWhite,
+			Print = BlackAndWhite,
+			Saving = BlackAndWhiteInkSaver,
+			Light = BlackAndWhiteInkSaver,
 		}
 
 	/// <summary>

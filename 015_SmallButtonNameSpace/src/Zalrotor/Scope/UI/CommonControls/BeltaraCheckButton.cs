@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing.Drawing2D;
 using Zalrotor.Scope.ISDBClient;
-using Zalrotor.Scope.UI;
 using Zalrotor.Scope.UI.Interface;
 using Zalrotor.Scope.UI.Constants;
 using AllIcons;
@@ -57,8 +56,8 @@ namespace Zalrotor.Scope.UI.CommonControls
         /// Store the graphics for the AI two-state button
         /// </summary>
         private PaintingNameSpace.IAIGraphicObject btnImage = new PaintingNameSpace.btnGraphics();
-        private SmallButtonNameSpace.IAIGraphicObject m_objSmallBtnGraphix = new SmallButtonNameSpace.btnGraphicsSmall();
-        private LargeButtonNameSpace.IAIGraphicObject m_objLargeBtnGraphix = new LargeButtonNameSpace.btnGraphicsLarge();
+        private PaintingNameSpace.IAIGraphicObject m_objSmallBtnGraphix = new SmallButtonNameSpace.btnGraphicsSmall();
+        private PaintingNameSpace.IAIGraphicObject m_objLargeBtnGraphix = new LargeButtonNameSpace.btnGraphicsLarge();
         private IconGraphicsNameSpace.IAIGraphicObject m_objIconGraphics = null;
         private string m_strIconGraphicsName = null;
         private AllIcons.AllIcons m_objIcons = new AllIcons.AllIcons();

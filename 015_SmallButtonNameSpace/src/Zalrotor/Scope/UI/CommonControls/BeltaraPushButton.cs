@@ -43,8 +43,8 @@ namespace Zalrotor.Scope.UI.CommonControls
         private string[] m_sEnumStringArray = null;
         private string[] m_sLabel = null;
         PaintingNameSpace.IAIGraphicObject btnImage = new PaintingNameSpace.btnGraphics();
-        SmallButtonNameSpace.IAIGraphicObject m_objSmallBtnGraphix = new SmallButtonNameSpace.btnGraphicsSmall();
-        LargeButtonNameSpace.IAIGraphicObject m_objLargeBtnGraphix = new LargeButtonNameSpace.btnGraphicsLarge();
+        PaintingNameSpace.IAIGraphicObject m_objSmallBtnGraphix = new SmallButtonNameSpace.btnGraphicsSmall();
+        PaintingNameSpace.IAIGraphicObject m_objLargeBtnGraphix = new LargeButtonNameSpace.btnGraphicsLarge();
         private CISDBParameter m_objColorISDBParam = null;
         #region "Delegate"
         public event ChangeValueHandler ChangeValue;

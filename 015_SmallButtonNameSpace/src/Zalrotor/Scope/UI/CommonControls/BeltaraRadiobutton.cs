@@ -24,8 +24,8 @@ namespace Zalrotor.Scope.UI.CommonControls
 		//Drawing Declarations
 		
 		private PaintingNameSpace.IAIGraphicObject					btnImage = new btnGraphics();
-		private SmallButtonNameSpace.IAIGraphicObject           m_objSmallBtnGraphix = new btnGraphicsSmall();
-		private LargeButtonNameSpace.IAIGraphicObject           m_objLargeBtnGraphix = new btnGraphicsLarge();
+		private PaintingNameSpace.IAIGraphicObject           m_objSmallBtnGraphix = new btnGraphicsSmall();
+		private PaintingNameSpace.IAIGraphicObject           m_objLargeBtnGraphix = new btnGraphicsLarge();
 
 		private System.Windows.Forms.Label m_lblCaption;
 		
@@ -1816,7 +1816,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 
 			btn_Image.BW_Button_Down.IsVisible=false;
 			btn_Image.BW_Button_Up.IsVisible = false;
-			btn_Image.BW_Focus.IsVisible=false;
+			btn_Image.BW_Button_Disabled.IsVisible=false;
 			
 			btn_Image.buttonDwn.IsVisible=false;
 			btn_Image.buttonUp.IsVisible = false;
@@ -1882,7 +1882,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 
 			btn_Image.BW_Button_Down.IsVisible=false;
 			btn_Image.BW_Button_Up.IsVisible = false;
-			btn_Image.BW_Focus.IsVisible=false;
+			btn_Image.BW_Button_Disabled.IsVisible=false;
 			
 			btn_Image.buttonDwn.IsVisible=false;
 			btn_Image.buttonUp.IsVisible = false;
