@@ -430,7 +430,7 @@ namespace Zalrotor.Scope.UI.CommonControls
                     // still gets one button.
                     if (ActionType == ActionType.Check)
                     {
-                        m_iNumOfButtons = (int)m_objISDBParam.TotalIndexes;
+                        m_iNumOfButtons = (int)CISDBClient.ISDBParameter[m_strUIParamID].TotalIndexes;
                         if (m_iNumOfButtons == 0)
                         {
                             m_iNumOfButtons = 1;
@@ -826,9 +826,9 @@ namespace Zalrotor.Scope.UI.CommonControls
 
                 // With no indexes, the single button is bound with index -1, which means the
                 // parameter itself rather than one of its indexes.
-                if (m_objISDBParam.TotalIndexes != 0)
+                if (CISDBClient.ISDBParameter[m_strUIParamID].TotalIndexes != 0)
                 {
-                    for (int i = 0; i < m_objISDBParam.TotalIndexes; i++)
+                    for (int i = 0; i < CISDBClient.ISDBParameter[m_strUIParamID].TotalIndexes; i++)
                     {
                         l_objCommonControl = m_objControls[i] as ICommonControl;
 

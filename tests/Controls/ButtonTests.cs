@@ -1,0 +1,216 @@
+using System.Drawing;
+using System.Windows.Forms;
+using IconGraphicsNameSpace;
+using Tests.ISDBClient;
+using Xunit;
+using Zalrotor.Scope.ISDBClient;
+using Zalrotor.Scope.UI.CommonControls;
+using Zalrotor.Scope.UI.Constants;
+using static Tests.Controls.ControlsUi;
+
+namespace Tests.Controls
+{
+    [Collection("ISDB")]
+    public class ButtonTests
+    {
+        private static CISDBParameter Measurement { get { return CISDBClient.ISDBParameter["Measurement"]; } }
+        private static CISDBParameter Invert { get { return CISDBClient.ISDBParameter["Invert"]; } }
+
+        public ButtonTests(IsdbFixture ui) { }
+
+        private static BeltaraPushButton Push(string value)
+        {
+            BeltaraPushButton push = new BeltaraPushButton();
+            push.SetParamIdAndIndex("Measurement", -1, value);
+            return push;
+        }
+
+        // Job 1
+        [Fact]
+        public void PushButton_writes_its_value_on_a_click_or_Enter_with_the_parameters_labels()
+        {
+            Measurement.StringValue = "PWIDTH";
+            int clicks = 0;
+            Run(() =>
+            {
+                BeltaraPushButton push = Push("CRMS");
+                push.Click += delegate { clicks++; };
+                Form form = Show(push);
+                Assert.Equal("Meas", push.Caption);
+                Assert.Equal("Cycle RMS", push.ButtonText);
+                Control button = push.Controls["m_btnPush"];
+                Press(button, new Point(-5, -5));
+                Assert.Equal("PWIDTH", Measurement.StringValue);
+                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Assert.Equal("CRMS", Measurement.StringValue);
+                Measurement.StringValue = "PWIDTH";
+                Call(push, "OnEnter", System.EventArgs.Empty);
+                Assert.True((bool)Call(push, "ProcessDialogKey", Keys.Enter));
+                Assert.Equal("CRMS", Measurement.StringValue);
+                Assert.Equal(2, clicks);
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void PushButton_greys_for_a_grayed_choice_and_its_text_image_face_steps_the_value()
+        {
+            Measurement.StringValue = "PWIDTH";
+            Run(() =>
+            {
+                BeltaraPushButton grayed = new BeltaraPushButton { UICurrentStringValue = "POVERSHOOT" };
+                grayed.SetParamIdAndIndex("Measurement", -1);
+                BeltaraPushButton step = Push("ACRMS");
+                step.FaceContents = FaceContentOption.TextImage;
+                BeltaraPushButton local = new BeltaraPushButton { FaceContents = FaceContentOption.TextImage, EnumStrings = new[] { "a", "b", "c" }, IndexEnumString = 2 };
+                Form form = Show(grayed, step, local);
+                Assert.False(grayed.Enabled);
+                Assert.True(step.Enabled);
+                Control button = step.Controls["m_btnPush"];
+                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Assert.Equal("CRMS", Measurement.StringValue);
+                button = local.Controls["m_btnPush"];
+                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Assert.Equal(0, local.IndexEnumString);
+                form.Dispose();
+            });
+        }
+
+        // Job 2
+        [Fact]
+        public void CheckButton_toggles_its_parameter_and_follows_it_and_clicks_once_confirmed()
+        {
+            Invert.StringValue = "OFF";
+            BeltaraCheckButton check = null;
+            Form form = null;
+            bool? checkedAtClick = null;
+            Run(() =>
+            {
+                check = new BeltaraCheckButton();
+                check.SetParamIdAndIndex("Invert", -1);
+                check.Click += delegate { checkedAtClick = check.Checked; };
+                form = Show(check);
+                Assert.False(check.Checked);
+                Press(check.Controls["m_btnCheck"], Middle(check.Controls["m_btnCheck"]), false);
+                Assert.Equal("ON", Invert.StringValue);
+                Assert.Null(checkedAtClick);
+            });
+            WaitFor(() => check.Checked && checkedAtClick == true);
+            Invert.StringValue = "OFF";
+            WaitFor(() => !check.Checked);
+            Assert.Equal("Off", check.ButtonText);
+            Run(() => form.Dispose());
+        }
+
+        [Fact]
+        public void An_unbound_CheckButton_clicks_at_once()
+        {
+            int clicks = 0;
+            Run(() =>
+            {
+                BeltaraCheckButton check = new BeltaraCheckButton();
+                check.Click += delegate { clicks++; };
+                Form form = Show(check);
+                Press(check.Controls["m_btnCheck"], Middle(check.Controls["m_btnCheck"]), false);
+                form.Dispose();
+            });
+            Assert.Equal(1, clicks);
+        }
+
+        // Job 3
+        [Fact]
+        public void RadioButtons_select_their_value_follow_it_and_hide_or_grey_with_its_lists()
+        {
+            Measurement.StringValue = "PWIDTH";
+            Settle();
+            BeltaraRadioButton[] radios = null;
+            Form form = null;
+            int changes = 0;
+            Run(() =>
+            {
+                radios = new BeltaraRadioButton[4];
+                string[] values = { "PWIDTH", "NWIDTH", "POVERSHOOT", "NOVERSHOOT" };
+                for (int i = 0; i < 4; i++)
+                {
+                    radios[i] = new BeltaraRadioButton { Location = new Point(70 * i, 0), Size = new Size(64, 52) };
+                    radios[i].SetParamIdAndIndex("Measurement", -1, values[i]);
+                }
+                radios[1].ChangeString += delegate { changes++; };
+                form = Show(radios);
+                Assert.True(radios[0].Checked);
+                Assert.False(radios[1].Checked);
+                Assert.False(radios[2].Enabled);
+                Assert.True(radios[2].Visible);
+                Assert.False(radios[3].Visible);
+                Press(radios[1], Middle(radios[1]), false);
+                Assert.Equal("NWIDTH", Measurement.StringValue);
+            });
+            WaitFor(() => radios[1].Checked && !radios[0].Checked && changes == 1);
+            // Clicking the chosen one again: Mono's RadioButton unchecks it, the notification checks it again.
+            Run(() => Press(radios[1], Middle(radios[1]), false));
+            WaitFor(() => changes == 2);
+            Assert.True(Run(() => radios[1].Checked));
+            Run(() => form.Dispose());
+        }
+
+        [Fact]
+        public void A_disabled_radio_drawn_black_and_white_shows_its_disabled_layer_only_while_disabled()
+        {
+            Run(() =>
+            {
+                BeltaraRadioButton radio = new BeltaraRadioButton { SizeMode = ControlSizeOption.Small, Size = new Size(64, 52), Enabled = false };
+                Form form = Show(radio);
+                var graphic = (SmallButtonNameSpace.btnGraphicsSmall)Field(radio, "m_objSmallBtnGraphix");
+                Capture(radio, ColorSchemes.BlackAndWhite).Dispose();
+                Assert.True(graphic.BW_Button_Disabled.IsVisible);
+                radio.Enabled = true;
+                Capture(radio, ColorSchemes.BlackAndWhite).Dispose();
+                Assert.False(graphic.BW_Button_Disabled.IsVisible);
+                form.Dispose();
+            });
+        }
+
+        // Job 7
+        [Fact]
+        public void A_button_shows_the_icon_its_value_names_and_draws_a_custom_vector_image()
+        {
+            Run(() =>
+            {
+                BeltaraPushButton icon = Push("ACRMS");
+                icon.FaceContents = FaceContentOption.VectorImageOnly;
+                BeltaraPushButton custom = new BeltaraPushButton { FaceContents = FaceContentOption.VectorImageOnly, Location = new Point(100, 0) };
+                Form form = Show(icon, custom);
+                Assert.Equal(typeof(IconsGraphics.AC_RMSInfo).ToString(), icon.VectorImageSource);
+                using (Bitmap plain = Capture(custom, ColorSchemes.Default))
+                {
+                    custom.CustomVectorImage = new IconsGraphics.AC_RMSInfo(null);
+                    custom.UseCustomVectorImage = true;
+                    using (Bitmap drawn = Capture(custom, ColorSchemes.Default))
+                        Assert.True(Changed(plain, drawn, custom) > 0);
+                }
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void AllIcons_finds_an_icon_by_class_name_or_by_a_parameters_item_and_nothing_else()
+        {
+            AllIcons.AllIcons icons = new AllIcons.AllIcons();
+            IAIGraphicObject icon;
+            icons.GetInstanceForClassName("Measurement+NWIDTH", true, out icon);
+            Assert.IsType<IconsGraphics.AppNegPulseWidthInfo>(icon);
+            icons.GetInstanceForClassName(typeof(IconsGraphics.AC_RMSInfo).ToString(), false, out icon);
+            Assert.IsType<IconsGraphics.AC_RMSInfo>(icon);
+            foreach (string name in new[] { "Invert+ON", "Measurement+NOSUCH", "NoSuchParameter+ON", "Measurement" })
+            {
+                icons.GetInstanceForClassName(name, true, out icon);
+                Assert.Null(icon);
+            }
+            foreach (string name in new[] { "IconGraphicsNameSpace.NoSuchIcon", "System.String", null })
+            {
+                icons.GetInstanceForClassName(name, false, out icon);
+                Assert.Null(icon);
+            }
+        }
+    }
+}

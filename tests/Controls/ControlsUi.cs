@@ -1,0 +1,118 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalrotor.Scope.ISDBClient;
+using Zalrotor.Scope.UI.Constants;
+using Zalrotor.Scope.UI.Interface;
+
+namespace Tests.Controls
+{
+    /// <summary>
+    /// Runs the controls on the ISDB fixture's UI thread, where the client delivers the parameters'
+    /// notifications, on a form shown at the screen's top left.
+    /// </summary>
+    public static class ControlsUi
+    {
+        private static Control Host { get { return CISDBClient.ISDBParameter.Control; } }
+
+        public static T Run<T>(Func<T> f) { return (T)Host.Invoke(f); }
+        public static void Run(Action a) { Host.Invoke(a); }
+
+        /// <summary>Waits until the condition holds on the UI thread (a notification's round trip).</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!Run(condition))
+            {
+                Assert.True(watch.ElapsedMilliseconds < 10000, "timed out");
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Waits until the notifications of all writes so far have reached the controls.</summary>
+        public static void Settle()
+        {
+            CISDBParameter label = CISDBClient.ISDBParameter["Label"];
+            bool arrived = false;
+            ISDBParameterNotify notify = delegate { arrived = true; };
+            label.AddNotification(notify);
+            label.StringValue = label.StringValue;
+            WaitFor(() => arrived);
+            label.RemoveNotification(notify);
+        }
+
+        /// <summary>A shown form holding the controls; call on the UI thread.</summary>
+        public static Form Show(params Control[] controls)
+        {
+            Form form = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty, ClientSize = new Size(400, 300) };
+            form.Controls.AddRange(controls);
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Calls a control's protected or private member, as the window's events do.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
+                null, Array.ConvertAll(args, a => a.GetType()), null).Invoke(target, args);
+        }
+
+        public static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        /// <summary>A left press and release at a point of the control.</summary>
+        public static void Press(Control c, Point at, bool release = true)
+        {
+            Call(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
+            if (release)
+                Call(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
+        }
+
+        /// <summary>The middle of a control's lower part, where the buttons draw their graphic.</summary>
+        public static Point Middle(Control c) { return new Point(c.Width / 2, c.Height - 12); }
+
+        /// <summary>What the control draws into a screen image, as a bitmap of the screen's top left.</summary>
+        public static Bitmap Capture(IImageManager control, ColorSchemes scheme)
+        {
+            Bitmap bitmap = new Bitmap(640, 480);
+            using (Graphics g = Graphics.FromImage(bitmap))
+                control.DrawScreenImage(g, scheme);
+            return bitmap;
+        }
+
+        /// <summary>The colour drawn at a point of a control, by its client coordinates.</summary>
+        public static Color At(Bitmap capture, Control c, int x, int y)
+        {
+            Point p = c.PointToScreen(new Point(x, y));
+            return capture.GetPixel(p.X, p.Y);
+        }
+
+        /// <summary>How many pixels of the control's area two captures draw differently.</summary>
+        public static int Changed(Bitmap a, Bitmap b, Control c)
+        {
+            Rectangle r = c.RectangleToScreen(c.ClientRectangle);
+            int n = 0;
+            for (int x = r.Left; x < r.Right; x++)
+                for (int y = r.Top; y < r.Bottom; y++)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
+            return n;
+        }
+
+        /// <summary>How many pixels of the control's area were drawn.</summary>
+        public static int Inked(Bitmap capture, Control c)
+        {
+            Rectangle r = c.RectangleToScreen(c.ClientRectangle);
+            int n = 0;
+            for (int x = r.Left; x < r.Right; x++)
+                for (int y = r.Top; y < r.Bottom; y++)
+                    if (capture.GetPixel(x, y).A > 0) n++;
+            return n;
+        }
+    }
+}
