@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using Zalrotor.Scope.ISDBClient;
+using Zalrotor.Scope.UI.CommonControls;
 using Zalrotor.Scope.UI.Constants;
 using Zalrotor.Scope.UI.Interface;
 
@@ -78,11 +79,14 @@ namespace Tests.Controls
         public static Point Middle(Control c) { return new Point(c.Width / 2, c.Height - 12); }
 
         /// <summary>What the control draws into a screen image, as a bitmap of the screen's top left.</summary>
-        public static Bitmap Capture(IImageManager control, ColorSchemes scheme)
+        public static Bitmap Capture(IImageManager control, ColorSchemes scheme) { return Capture(g => control.DrawScreenImage(g, scheme)); }
+        public static Bitmap Capture(DraraTec label, ColorSchemes scheme) { return Capture(g => label.DrawScreenImage(g, scheme)); }
+
+        private static Bitmap Capture(Func<Graphics, bool> draw)
         {
             Bitmap bitmap = new Bitmap(640, 480);
             using (Graphics g = Graphics.FromImage(bitmap))
-                control.DrawScreenImage(g, scheme);
+                draw(g);
             return bitmap;
         }
 
