@@ -183,7 +183,7 @@ namespace Tests.Controls
                 Assert.Equal(typeof(IconsGraphics.AC_RMSInfo).ToString(), icon.VectorImageSource);
                 using (Bitmap plain = Capture(custom, ColorSchemes.Default))
                 {
-                    custom.CustomVectorImage = new IconsGraphics.AC_RMSInfo(null);
+                    custom.CustomVectorImage = new IconsGraphics.AC_RMSInfo(null) { IsVisible = true };
                     custom.UseCustomVectorImage = true;
                     using (Bitmap drawn = Capture(custom, ColorSchemes.Default))
                         Assert.True(Changed(plain, drawn, custom) > 0);
