@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using IconGraphicsNameSpace;
@@ -27,7 +28,7 @@ namespace Tests.Controls
 
         // Job 1
         [Fact]
-        public void PushButton_writes_its_value_on_a_click_or_Enter_with_the_parameters_labels()
+        public void PushButton_writes_its_value_on_a_click_inside_it_or_Enter_with_the_parameters_labels()
         {
             Measurement.StringValue = "PWIDTH";
             int clicks = 0;
@@ -38,13 +39,12 @@ namespace Tests.Controls
                 Form form = Show(push);
                 Assert.Equal("Meas", push.Caption);
                 Assert.Equal("Cycle RMS", push.ButtonText);
-                Control button = push.Controls["m_btnPush"];
-                Press(button, new Point(-5, -5));
+                Press(push.Controls["m_btnPush"], new Point(-5, -5));
                 Assert.Equal("PWIDTH", Measurement.StringValue);
-                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Press(push, "m_btnPush", true);
                 Assert.Equal("CRMS", Measurement.StringValue);
                 Measurement.StringValue = "PWIDTH";
-                Call(push, "OnEnter", System.EventArgs.Empty);
+                Call(push, "OnEnter", EventArgs.Empty);
                 Assert.True((bool)Call(push, "ProcessDialogKey", Keys.Enter));
                 Assert.Equal("CRMS", Measurement.StringValue);
                 Assert.Equal(2, clicks);
@@ -66,11 +66,9 @@ namespace Tests.Controls
                 Form form = Show(grayed, step, local);
                 Assert.False(grayed.Enabled);
                 Assert.True(step.Enabled);
-                Control button = step.Controls["m_btnPush"];
-                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Press(step, "m_btnPush", true);
                 Assert.Equal("CRMS", Measurement.StringValue);
-                button = local.Controls["m_btnPush"];
-                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Press(local, "m_btnPush", true);
                 Assert.Equal(0, local.IndexEnumString);
                 form.Dispose();
             });
@@ -78,22 +76,27 @@ namespace Tests.Controls
 
         // Job 2
         [Fact]
-        public void CheckButton_toggles_its_parameter_and_follows_it_and_clicks_once_confirmed()
+        public void CheckButton_toggles_its_parameter_follows_it_and_clicks_once_confirmed_or_at_once_unbound()
         {
             Invert.StringValue = "OFF";
             BeltaraCheckButton check = null;
             Form form = null;
             bool? checkedAtClick = null;
+            int unboundClicks = 0;
             Run(() =>
             {
                 check = new BeltaraCheckButton();
                 check.SetParamIdAndIndex("Invert", -1);
                 check.Click += delegate { checkedAtClick = check.Checked; };
-                form = Show(check);
+                BeltaraCheckButton unbound = new BeltaraCheckButton { Location = new Point(100, 0) };
+                unbound.Click += delegate { unboundClicks++; };
+                form = Show(check, unbound);
                 Assert.False(check.Checked);
-                Press(check.Controls["m_btnCheck"], Middle(check.Controls["m_btnCheck"]), false);
+                Press(check, "m_btnCheck");
+                Press(unbound, "m_btnCheck");
                 Assert.Equal("ON", Invert.StringValue);
                 Assert.Null(checkedAtClick);
+                Assert.Equal(1, unboundClicks);
             });
             WaitFor(() => check.Checked && checkedAtClick == true);
             Invert.StringValue = "OFF";
@@ -102,33 +105,17 @@ namespace Tests.Controls
             Run(() => form.Dispose());
         }
 
-        [Fact]
-        public void An_unbound_CheckButton_clicks_at_once()
-        {
-            int clicks = 0;
-            Run(() =>
-            {
-                BeltaraCheckButton check = new BeltaraCheckButton();
-                check.Click += delegate { clicks++; };
-                Form form = Show(check);
-                Press(check.Controls["m_btnCheck"], Middle(check.Controls["m_btnCheck"]), false);
-                form.Dispose();
-            });
-            Assert.Equal(1, clicks);
-        }
-
         // Job 3
         [Fact]
         public void RadioButtons_select_their_value_follow_it_and_hide_or_grey_with_its_lists()
         {
             Measurement.StringValue = "PWIDTH";
             Settle();
-            BeltaraRadioButton[] radios = null;
+            BeltaraRadioButton[] radios = new BeltaraRadioButton[4];
             Form form = null;
             int changes = 0;
             Run(() =>
             {
-                radios = new BeltaraRadioButton[4];
                 string[] values = { "PWIDTH", "NWIDTH", "POVERSHOOT", "NOVERSHOOT" };
                 for (int i = 0; i < 4; i++)
                 {
@@ -137,30 +124,29 @@ namespace Tests.Controls
                 }
                 radios[1].ChangeString += delegate { changes++; };
                 form = Show(radios);
-                Assert.True(radios[0].Checked);
-                Assert.False(radios[1].Checked);
-                Assert.False(radios[2].Enabled);
-                Assert.True(radios[2].Visible);
-                Assert.False(radios[3].Visible);
-                Press(radios[1], Middle(radios[1]), false);
+                Assert.Equal(new[] { true, false, false, false }, Array.ConvertAll(radios, r => r.Checked));
+                Assert.Equal(new[] { true, true, false, true }, Array.ConvertAll(radios, r => r.Enabled));
+                Assert.Equal(new[] { true, true, true, false }, Array.ConvertAll(radios, r => r.Visible));
+                Press(radios[1]);
                 Assert.Equal("NWIDTH", Measurement.StringValue);
             });
             WaitFor(() => radios[1].Checked && !radios[0].Checked && changes == 1);
             // Clicking the chosen one again: Mono's RadioButton unchecks it, the notification checks it again.
-            Run(() => Press(radios[1], Middle(radios[1]), false));
+            Run(() => Press(radios[1]));
             WaitFor(() => changes == 2);
             Assert.True(Run(() => radios[1].Checked));
             Run(() => form.Dispose());
         }
 
         [Fact]
-        public void A_disabled_radio_drawn_black_and_white_shows_its_disabled_layer_only_while_disabled()
+        public void A_radio_drawn_black_and_white_shows_its_disabled_layer_only_while_disabled()
         {
             Run(() =>
             {
                 BeltaraRadioButton radio = new BeltaraRadioButton { SizeMode = ControlSizeOption.Small, Size = new Size(64, 52), Enabled = false };
                 Form form = Show(radio);
-                var graphic = (SmallButtonNameSpace.btnGraphicsSmall)Field(radio, "m_objSmallBtnGraphix");
+                var graphic = (SmallButtonNameSpace.btnGraphicsSmall)typeof(BeltaraRadioButton).GetField("m_objSmallBtnGraphix",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(radio);
                 Capture(radio, ColorSchemes.BlackAndWhite).Dispose();
                 Assert.True(graphic.BW_Button_Disabled.IsVisible);
                 radio.Enabled = true;
@@ -186,7 +172,7 @@ namespace Tests.Controls
                     custom.CustomVectorImage = new IconsGraphics.AC_RMSInfo(null) { IsVisible = true };
                     custom.UseCustomVectorImage = true;
                     using (Bitmap drawn = Capture(custom, ColorSchemes.Default))
-                        Assert.True(Changed(plain, drawn, custom) > 0);
+                        Assert.True(Inked(plain, custom, drawn) > 0);
                 }
                 form.Dispose();
             });

@@ -46,7 +46,6 @@ namespace Tests.Controls
             label.RemoveNotification(notify);
         }
 
-        /// <summary>A shown form holding the controls; call on the UI thread.</summary>
         public static Form Show(params Control[] controls)
         {
             Form form = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty, ClientSize = new Size(400, 300) };
@@ -55,19 +54,14 @@ namespace Tests.Controls
             return form;
         }
 
-        /// <summary>Calls a control's protected or private member, as the window's events do.</summary>
+        /// <summary>Calls a control's own (protected or private) member, as its window's events do.</summary>
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
                 null, Array.ConvertAll(args, a => a.GetType()), null).Invoke(target, args);
         }
 
-        public static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        /// <summary>A left press and release at a point of the control.</summary>
+        /// <summary>A left press (and release) at a point of the control.</summary>
         public static void Press(Control c, Point at, bool release = true)
         {
             Call(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
@@ -75,10 +69,14 @@ namespace Tests.Controls
                 Call(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
         }
 
-        /// <summary>The middle of a control's lower part, where the buttons draw their graphic.</summary>
-        public static Point Middle(Control c) { return new Point(c.Width / 2, c.Height - 12); }
+        /// <summary>A press in the middle of a button's inner button (or lower part, where its graphic is).</summary>
+        public static void Press(Control c, string inner = null, bool release = false)
+        {
+            Control target = inner == null ? c : c.Controls[inner];
+            Press(target, new Point(target.Width / 2, inner == null ? target.Height - 12 : target.Height / 2), release);
+        }
 
-        /// <summary>What the control draws into a screen image, as a bitmap of the screen's top left.</summary>
+        /// <summary>A screen image (its top left) of what the control draws into one.</summary>
         public static Bitmap Capture(IImageManager control, ColorSchemes scheme) { return Capture(g => control.DrawScreenImage(g, scheme)); }
         public static Bitmap Capture(DraraTec label, ColorSchemes scheme) { return Capture(g => label.DrawScreenImage(g, scheme)); }
 
@@ -90,32 +88,21 @@ namespace Tests.Controls
             return bitmap;
         }
 
-        /// <summary>The colour drawn at a point of a control, by its client coordinates.</summary>
-        public static Color At(Bitmap capture, Control c, int x, int y)
+        /// <summary>The colour at a point of a control (client coordinates).</summary>
+        public static int At(Bitmap capture, Control c, int x, int y)
         {
             Point p = c.PointToScreen(new Point(x, y));
-            return capture.GetPixel(p.X, p.Y);
+            return capture.GetPixel(p.X, p.Y).ToArgb();
         }
 
-        /// <summary>How many pixels of the control's area two captures draw differently.</summary>
-        public static int Changed(Bitmap a, Bitmap b, Control c)
+        /// <summary>How many pixels of the control's area are drawn in a, or differ between a and b.</summary>
+        public static int Inked(Bitmap a, Control c, Bitmap b = null)
         {
             Rectangle r = c.RectangleToScreen(c.ClientRectangle);
             int n = 0;
             for (int x = r.Left; x < r.Right; x++)
                 for (int y = r.Top; y < r.Bottom; y++)
-                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
-            return n;
-        }
-
-        /// <summary>How many pixels of the control's area were drawn.</summary>
-        public static int Inked(Bitmap capture, Control c)
-        {
-            Rectangle r = c.RectangleToScreen(c.ClientRectangle);
-            int n = 0;
-            for (int x = r.Left; x < r.Right; x++)
-                for (int y = r.Top; y < r.Bottom; y++)
-                    if (capture.GetPixel(x, y).A > 0) n++;
+                    if (b == null ? a.GetPixel(x, y).A > 0 : a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
             return n;
         }
     }

@@ -36,7 +36,7 @@ namespace Tests.Controls
                 Assert.Equal(new[] { "PWIDTH", "NWIDTH", "ACRMS", "CRMS", "POVERSHOOT" }, buttons.Select(b => ((ICommonControl)b).UICurrentStringValue));
                 Assert.Equal(new[] { true, true, true, true, false }, buttons.Select(b => b.Enabled));
                 Assert.Equal("Meas", pad.Caption);
-                Press(buttons[1], Middle(buttons[1]), false);
+                Press(buttons[1]);
                 Assert.Equal("NWIDTH", CISDBClient.ISDBParameter["Measurement"].StringValue);
                 Assert.Equal(1, clicked);
             });
@@ -73,10 +73,9 @@ namespace Tests.Controls
                 Control more = pad.Controls[1];
                 Assert.True(more.Visible);
                 Assert.Equal(new[] { true, true, true, false, false }, Buttons(pad).Select(b => b.Visible));
-                Control button = more.Controls["m_btnPush"];
-                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Press(more, "m_btnPush", true);
                 Assert.Equal(new[] { false, false, false, true, true }, Buttons(pad).Select(b => b.Visible));
-                Press(button, new Point(button.Width / 2, button.Height / 2));
+                Press(more, "m_btnPush", true);
                 Assert.True(Buttons(pad)[0].Visible);
                 form.Dispose();
             });

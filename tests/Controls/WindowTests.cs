@@ -30,15 +30,15 @@ namespace Tests.Controls
                 using (Bitmap colour = Capture(window, ColorSchemes.Default))
                 using (Bitmap outline = Capture(window, ColorSchemes.BlackAndWhite))
                 {
-                    Color body = At(colour, window, 100, 90), shadow = At(colour, window, 197, 60);
+                    Color body = Color.FromArgb(At(colour, window, 100, 90)), shadow = Color.FromArgb(At(colour, window, 197, 60));
                     Assert.True(body.A == 255 && body.B > body.R);
                     Assert.True(shadow.A > 0 && shadow.R == 0);
-                    Assert.Equal(0, At(outline, window, 100, 90).A);
-                    Assert.Equal(0, At(outline, window, 197, 60).A);
-                    Assert.Equal(Color.Yellow.ToArgb(), At(colour, label, 2, 2).ToArgb());
-                    Assert.Equal(Color.White.ToArgb(), At(outline, label, 2, 2).ToArgb());
+                    Assert.Equal(0, At(outline, window, 100, 90));
+                    Assert.Equal(0, At(outline, window, 197, 60));
+                    Assert.Equal(Color.Yellow.ToArgb(), At(colour, label, 2, 2));
+                    Assert.Equal(Color.White.ToArgb(), At(outline, label, 2, 2));
                     // The caption bar is lighter than the body below it.
-                    Assert.True(At(colour, window, 100, 5).GetBrightness() > At(colour, window, 100, 40).GetBrightness());
+                    Assert.True(Color.FromArgb(At(colour, window, 100, 5)).GetBrightness() > Color.FromArgb(At(colour, window, 100, 40)).GetBrightness());
                     foreach (Control child in new Control[] { close, gripper })
                         Assert.True(Inked(colour, child) > 0 && Inked(outline, child) > 0);
                     Assert.NotEqual(At(colour, gripper, 2, 2), At(outline, gripper, 2, 2));
@@ -79,18 +79,18 @@ namespace Tests.Controls
                 using (Bitmap saver = Capture(opaque, ColorSchemes.ColorInkSaver))
                 using (Bitmap outline = Capture(opaque, ColorSchemes.BlackAndWhite))
                 {
-                    Assert.Equal(BeltaraColors.LtBlue.ToArgb(), At(colour, opaque, 50, 40).ToArgb());
-                    Assert.Equal(BeltaraColors.Orange.ToArgb(), At(colour, opaque, 50, 1).ToArgb());
-                    Assert.Equal(0, At(saver, opaque, 50, 40).A);
-                    Assert.Equal(BeltaraColors.Orange.ToArgb(), At(saver, opaque, 50, 1).ToArgb());
-                    Assert.Equal(Color.Black.ToArgb(), At(outline, opaque, 50, 1).ToArgb());
+                    Assert.Equal(BeltaraColors.LtBlue.ToArgb(), At(colour, opaque, 50, 40));
+                    Assert.Equal(BeltaraColors.Orange.ToArgb(), At(colour, opaque, 50, 1));
+                    Assert.Equal(0, At(saver, opaque, 50, 40));
+                    Assert.Equal(BeltaraColors.Orange.ToArgb(), At(saver, opaque, 50, 1));
+                    Assert.Equal(Color.Black.ToArgb(), At(outline, opaque, 50, 1));
                 }
                 using (Bitmap colour = Capture(boxed, ColorSchemes.Default))
                 using (Bitmap outline = Capture(boxed, ColorSchemes.BlackAndWhite))
                 {
-                    Assert.Equal(BeltaraColors.LtBlue.ToArgb(), At(colour, boxed, 50, 40).ToArgb());
-                    Assert.Equal(Color.Black.ToArgb(), At(colour, boxed, 0, 40).ToArgb());
-                    Assert.Equal(0, At(outline, boxed, 50, 40).A);
+                    Assert.Equal(BeltaraColors.LtBlue.ToArgb(), At(colour, boxed, 50, 40));
+                    Assert.Equal(Color.Black.ToArgb(), At(colour, boxed, 0, 40));
+                    Assert.Equal(0, At(outline, boxed, 50, 40));
                 }
                 using (Bitmap colour = Capture(clear, ColorSchemes.Default))
                     Assert.Equal(0, Inked(colour, clear));
@@ -110,16 +110,16 @@ namespace Tests.Controls
                 using (Bitmap saver = Capture(over, ColorSchemes.ColorInkSaver))
                 using (Bitmap outline = Capture(over, ColorSchemes.BlackAndWhite))
                 {
-                    Assert.Equal(Color.Blue.ToArgb(), At(colour, over, 10, 1).ToArgb());
-                    Assert.Equal(Color.Yellow.ToArgb(), At(colour, over, 95, 18).ToArgb());
-                    Assert.Equal(Color.Yellow.ToArgb(), At(saver, over, 95, 18).ToArgb());
-                    Assert.Equal(Color.White.ToArgb(), At(outline, over, 95, 18).ToArgb());
+                    Assert.Equal(Color.Blue.ToArgb(), At(colour, over, 10, 1));
+                    Assert.Equal(Color.Yellow.ToArgb(), At(colour, over, 95, 18));
+                    Assert.Equal(Color.Yellow.ToArgb(), At(saver, over, 95, 18));
+                    Assert.Equal(Color.White.ToArgb(), At(outline, over, 95, 18));
                 }
                 using (Bitmap colour = Capture(arrow, ColorSchemes.Default))
                 using (Bitmap outline = Capture(arrow, ColorSchemes.BlackAndWhite))
                 {
-                    Assert.Equal(Color.FromArgb(194, 224, 255).ToArgb(), At(colour, arrow, 83, 3).ToArgb());
-                    Assert.Equal(Color.White.ToArgb(), At(outline, arrow, 83, 3).ToArgb());
+                    Assert.Equal(Color.FromArgb(194, 224, 255).ToArgb(), At(colour, arrow, 83, 3));
+                    Assert.Equal(Color.White.ToArgb(), At(outline, arrow, 83, 3));
                 }
                 form.Dispose();
             });
