@@ -42,13 +42,10 @@ namespace System.Management
 
     public class PropertyData
     {
-        internal PropertyData(string name, object value)
+        internal PropertyData(object value)
         {
-            Name = name;
             Value = value;
         }
-
-        public string Name { get; }
 
         public object Value { get; }
     }
@@ -67,7 +64,7 @@ namespace System.Management
             get
             {
                 values.TryGetValue(propertyName, out object value);
-                return new PropertyData(propertyName, value);
+                return new PropertyData(value);
             }
         }
     }
@@ -274,11 +271,6 @@ namespace System.Management
         internal ManagementObjectCollection(List<ManagementObject> objects)
         {
             this.objects = objects;
-        }
-
-        public int Count
-        {
-            get { return objects.Count; }
         }
 
         public IEnumerator GetEnumerator()
