@@ -376,7 +376,7 @@ namespace ZENMETIX
                 if (((adapter["MACAddress"]) != null))
                 {
                     string macaddress = adapter["MACAddress"].ToString();
-                    if ((delimmacId == macaddress) && !(bool)adapter["IPEnabled"])
+                    if ((delimmacId == macaddress) && (bool)adapter["IPEnabled"])
                     {
                         try
                         {

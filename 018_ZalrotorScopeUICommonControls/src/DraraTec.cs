@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using Zalrotor.Scope.UI.Constants;
 namespace Zalrotor.Scope.UI.CommonControls
 {
-	public class DraraTec : System.Windows.Forms.Label
+	public class DraraTec : System.Windows.Forms.Label, Zalrotor.Scope.UI.Interface.IImageManager
 	{
 		private const short m_dArrowWidth = 20;
 		

@@ -22,12 +22,13 @@ namespace Tests.Base
             hostMac = LanStatusIndicatorLib.GetInstance().GetMacAddress().Replace('-', ':');
         }
 
-        private string[] AdapterCalls()
+        /// <summary>The WMI calls on the host adapter and (with its configuration) on its configuration, in order.</summary>
+        private XElement[] AdapterCalls(bool configuration = false)
         {
             string state = Environment.GetEnvironmentVariable("LXI_WMI_STATE");
-            return !File.Exists(state) ? new string[0] : XElement.Load(state).Elements("call")
-                .Where(c => (string)c.Attribute("path") == "Win32_NetworkAdapter.MACAddress='" + hostMac + "'")
-                .Select(c => (string)c.Attribute("method")).ToArray();
+            return !File.Exists(state) ? new XElement[0] : XElement.Load(state).Elements("call")
+                .Where(c => (string)c.Attribute("path") == "Win32_NetworkAdapter.MACAddress='" + hostMac + "'"
+                    || configuration && (string)c.Attribute("path") == "Win32_NetworkAdapterConfiguration.MACAddress='" + hostMac + "'").ToArray();
         }
 
         private ManagementObject HostAdapter()
@@ -36,11 +37,14 @@ namespace Tests.Base
         }
 
         [Fact]
-        public void LanResetDisablesAndEnablesTheHostAdapter()
+        public void LanResetTurnsOnDnsRegistrationThenDisablesAndEnablesTheHostAdapter()
         {
-            int before = AdapterCalls().Length;
+            int before = AdapterCalls(true).Length;
             TestEnvironment.RunProgram("LXILANReset.exe");
-            Assert.Equal(new[] { "Disable", "Enable" }, AdapterCalls().Skip(before));
+            XElement[] calls = AdapterCalls(true).Skip(before).ToArray();
+            Assert.Equal(new[] { "SetDynamicDNSRegistration", "Disable", "Enable" }, calls.Select(c => (string)c.Attribute("method")));
+            Assert.Equal(new[] { "DomainDNSRegistrationEnabled True", "FullDNSRegistrationEnabled True" },
+                calls[0].Elements("argument").Select(a => (string)a.Attribute("name") + " " + a.Value).OrderBy(a => a));
             Assert.True(LanStatusIndicatorLib.GetInstance().isNetworkEnabled());
         }
 

@@ -78,7 +78,6 @@ namespace Tests.Controls
 
         /// <summary>A screen image (its top left) of what the control draws into one.</summary>
         public static Bitmap Capture(IImageManager control, ColorSchemes scheme) { return Capture(g => control.DrawScreenImage(g, scheme)); }
-        public static Bitmap Capture(DraraTec label, ColorSchemes scheme) { return Capture(g => label.DrawScreenImage(g, scheme)); }
 
         private static Bitmap Capture(Func<Graphics, bool> draw)
         {

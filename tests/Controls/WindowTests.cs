@@ -99,24 +99,28 @@ namespace Tests.Controls
         }
 
         [Fact]
-        public void DraraTec_draws_its_overline_and_arrow_in_its_own_colours_on_screen_and_black_on_white_in_black_and_white()
+        public void DraraTec_draws_its_overline_and_arrow_into_its_panel_in_its_own_colours_on_screen_and_black_on_white_in_black_and_white()
         {
             Run(() =>
             {
-                DraraTec over = new DraraTec { Text = "Label", Invert = true, BackColor = Color.Yellow, ForeColor = Color.Blue, Size = new Size(100, 22) };
-                DraraTec arrow = new DraraTec { Text = "More", Arrow = true, Location = new Point(0, 40), Size = new Size(100, 22) };
-                Form form = Show(over, arrow);
-                using (Bitmap colour = Capture(over, ColorSchemes.Default))
-                using (Bitmap saver = Capture(over, ColorSchemes.ColorInkSaver))
-                using (Bitmap outline = Capture(over, ColorSchemes.BlackAndWhite))
+                DraraTec over = new DraraTec { Text = "Label", Invert = true, BackColor = Color.Yellow, ForeColor = Color.Blue, Size = new Size(100, 22), Location = new Point(10, 10) };
+                DraraTec arrow = new DraraTec { Text = "More", Arrow = true, Location = new Point(10, 40), Size = new Size(100, 22) };
+                ValvaRix panel = new ValvaRix { Size = new Size(140, 80) };
+                ControlWindowPanel window = new ControlWindowPanel { Caption = "Window", Size = new Size(140, 80), Location = new Point(150, 0) };
+                panel.Controls.Add(over);
+                window.Controls.Add(arrow);
+                Form form = Show(panel, window);
+                using (Bitmap colour = Capture(panel, ColorSchemes.Default))
+                using (Bitmap saver = Capture(panel, ColorSchemes.ColorInkSaver))
+                using (Bitmap outline = Capture(panel, ColorSchemes.BlackAndWhite))
                 {
                     Assert.Equal(Color.Blue.ToArgb(), At(colour, over, 10, 1));
                     Assert.Equal(Color.Yellow.ToArgb(), At(colour, over, 95, 18));
                     Assert.Equal(Color.Yellow.ToArgb(), At(saver, over, 95, 18));
                     Assert.Equal(Color.White.ToArgb(), At(outline, over, 95, 18));
                 }
-                using (Bitmap colour = Capture(arrow, ColorSchemes.Default))
-                using (Bitmap outline = Capture(arrow, ColorSchemes.BlackAndWhite))
+                using (Bitmap colour = Capture(window, ColorSchemes.Default))
+                using (Bitmap outline = Capture(window, ColorSchemes.BlackAndWhite))
                 {
                     Assert.Equal(Color.FromArgb(194, 224, 255).ToArgb(), At(colour, arrow, 83, 3));
                     Assert.Equal(Color.White.ToArgb(), At(outline, arrow, 83, 3));
