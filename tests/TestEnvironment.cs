@@ -29,6 +29,16 @@ namespace Tests
             Environment.SetEnvironmentVariable("LXI_LOG_FILE", Path.Combine(RunFolder, "log.txt"));
             Environment.SetEnvironmentVariable("LXI_VISA_IDN", Identity);
             Run("bash", "-c \". \\\"$0\\\"\" \"" + Path.Combine(Root, "lxi-env.sh") + "\"", null);
+
+            // The folder goes when the run ends (xunit runs the tests in an application domain of their own, or in the default one).
+            AppDomain.CurrentDomain.DomainUnload += delegate { Remove(); };
+            AppDomain.CurrentDomain.ProcessExit += delegate { Remove(); };
+        }
+
+        private static void Remove()
+        {
+            if (Directory.Exists(RunFolder))
+                Directory.Delete(RunFolder, true);
         }
 
         public static void Ensure()

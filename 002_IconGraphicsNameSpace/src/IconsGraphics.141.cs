@@ -173,7 +173,6 @@ namespace IconGraphicsNameSpace {
 			public AppRunInfo(IAIGraphicObject parentObj) {
 				parent = parentObj;
 				// Starts hidden, so Paint draws nothing until the visibility is switched on.
-				// AppStop and AppRecalc start visible instead.
 				isVisible = false;
 				pathCache = new GraphicsPath();
 

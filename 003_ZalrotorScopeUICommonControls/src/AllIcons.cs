@@ -43,8 +43,6 @@ namespace AllIcons
       ConstructorInfo objCtor = objType.GetConstructor(new Type[] { typeof(IAIGraphicObject) });
       if (objCtor != null)
         p_objIcon = (IAIGraphicObject)objCtor.Invoke(new object[] { null });
-      else if (objType.GetConstructor(Type.EmptyTypes) != null)
-        p_objIcon = (IAIGraphicObject)Activator.CreateInstance(objType);
     }
   }
 }

@@ -69,7 +69,6 @@ namespace Zalrotor.Scope.UI.CommonControls
     public ButtonTextItem this[int p_iIndex]
     {
       get { return (ButtonTextItem)List[p_iIndex]; }
-      set { List[p_iIndex] = value; }
     }
 
     public int Add(ButtonTextItem p_objItem)

@@ -17,8 +17,6 @@ namespace Beltara.Scope.ISDB
 
     public enum ErrorNotifyType
     {
-        Informational,
-        Warning,
         Error
     }
 

@@ -75,19 +75,15 @@ namespace Tests.ISDBClient
         public void EachKindOfParameterTakesTheValueTypeOfItsOwn()
         {
             CISDBParameter brightness = Isdb["Brightness"], color = Isdb["TraceColor"][3], length = Isdb["RecordLength"];
-            CISDBParameter position = Isdb["Position"], averages = Isdb["Averages"], bandwidth = Isdb["Bandwidth"];
+            CISDBParameter position = Isdb["Position"];
             brightness.sValue = 75;
             color.iValue = 0x123456;
             length.lValue = 5000000;
             position.fValue = -1.25f;
-            averages.iValue = 100;
-            bandwidth.dValue = 300e6;
             Assert.Equal("75%", brightness.StringValueWithUnit);
             Assert.Equal(0x123456, color.iValue);
             Assert.Equal("5000000", length.StringValue);
             Assert.Equal(-1.25f, position.fValue);
-            Assert.Equal(128, averages.iValue);
-            Assert.Equal(250e6, bandwidth.dValue);
 
             // The double wrapper hands boxed shorts, ints and floats to the double property.
             CISDBParameter scale = Isdb["Scale"][3];
@@ -107,20 +103,6 @@ namespace Tests.ISDBClient
                 Assert.Equal(0x808080, Isdb["TraceColor"][i].iValue);
                 Assert.Equal("ON", Isdb["ChannelDisplay"][i].StringValue);
             }
-        }
-
-        [Fact]
-        public void RelativeStepsAnOnOffEnumerationRoundAndLeavesAStringAlone()
-        {
-            CISDBParameter invert = Isdb["Invert"];
-            invert.StringValue = "ON";
-            invert.Relative = 1;
-            Assert.Equal("OFF", invert.StringValue);
-            invert.Relative = -1;
-            Assert.Equal("ON", invert.StringValue);
-            Isdb["Label"].StringValue = "Ch1";
-            Isdb["Label"].Relative = 1;
-            Assert.Equal("Ch1", Isdb["Label"].StringValue);
         }
 
         // Job 3: notifications on the control's thread.

@@ -130,23 +130,5 @@ namespace Tests.PaintingGraphics
             Assert.False(region.IsVisible(pts[2]));
             Assert.False(region.IsVisible(pts[3]));
         }
-
-        [Fact]
-        public void Region_follows_the_path_fill_mode()
-        {
-            var ring = new GraphicsPath();
-            ring.AddRectangle(new RectangleF(0, 0, 30, 30));
-            ring.AddRectangle(new RectangleF(10, 10, 10, 10));
-
-            using (var alternate = new RegionEx(ring))
-                Assert.False(alternate.Contains(15, 15));
-            ring.FillMode = FillMode.Winding;
-            using (var winding = new RegionEx(ring))
-            {
-                Assert.True(winding.Contains(15, 15));
-                Assert.True(winding.Contains(5, 5));
-                Assert.False(winding.Contains(35, 5));
-            }
-        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Design;
+using System.Windows.Forms;
 using PaintingNameSpace;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using PaintingNameSpace;
 using System.Collections;
+using System.Windows.Forms;
 
 namespace LargeButtonNameSpace
 {

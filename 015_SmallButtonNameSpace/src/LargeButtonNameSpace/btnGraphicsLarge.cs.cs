@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Collections;
+using System.Windows.Forms;
 using PaintingNameSpace;
 
 namespace LargeButtonNameSpace

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
 using System.Security.Cryptography;

@@ -4,6 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Collections;
 using System.ComponentModel.Design;
+using System.Windows.Forms;
 using PaintingNameSpace;
 
 namespace SmallButtonNameSpace

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Win32;
+using System.Windows.Forms;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using IconGraphicsNameSpace;
+using Zalrotor.Scope.UI;
 
 namespace Zalrotor.Scope.UI.CommonControls
 {

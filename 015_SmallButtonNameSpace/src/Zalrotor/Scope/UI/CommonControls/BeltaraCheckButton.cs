@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing.Drawing2D;
 using Zalrotor.Scope.ISDBClient;
+using Zalrotor.Scope.UI;
 using Zalrotor.Scope.UI.Interface;
 using Zalrotor.Scope.UI.Constants;
 using AllIcons;
