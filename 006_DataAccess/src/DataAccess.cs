@@ -100,6 +100,7 @@ namespace DataAccess
                 if (objValue != null)
                 {
                     objValue.SetValue("UserServiceName", strNewVal);
+                    objValue.Close();
                     bRetVal = true;
                 }
                 objHKLM.Close();
@@ -123,6 +124,7 @@ namespace DataAccess
                 if (objValue != null)
                 {
                     objValue.SetValue("HostName", strNewVal);
+                    objValue.Close();
                     bRetVal = true;
                 }
                 objHKLM.Close();
@@ -146,6 +148,7 @@ namespace DataAccess
                 if (objRegkey != null)
                 {
                     strRetVal = objRegkey.GetValue("LastUsedServiceName").ToString();
+                    objRegkey.Close();
                 }
                 objHKLM.Close();
                 return strRetVal;
@@ -169,6 +172,7 @@ namespace DataAccess
                 if (objRegkey != null)
                 {
                     strRetVal = objRegkey.GetValue("mDNSHostName").ToString();
+                    objRegkey.Close();
                 }
                 objHKLM.Close();
                 return strRetVal;
@@ -239,6 +243,7 @@ namespace DataAccess
                 if (objRegkey != null)
                 {
                     strRetVal = objRegkey.GetValue("StatusValue").ToString();
+                    objRegkey.Close();
                 }
                 objHKLM.Close();
                 return strRetVal;
@@ -265,6 +270,7 @@ namespace DataAccess
                     string[] arrIDN = strIDN.Split(delimiterChars);
                     if (arrIDN.Length >= 4)
                         strRetVal = arrIDN[1] + "-" + arrIDN[2];
+                    objRegkey.Close();
                 }
                 objHKLM.Close();
                 return strRetVal;
@@ -289,6 +295,7 @@ namespace DataAccess
                 if (objRegkey != null)
                 {
                     strRetVal = objRegkey.GetValue(strKey).ToString();
+                    objRegkey.Close();
                 }
                 objHKLM.Close();
                 return strRetVal;
@@ -312,6 +319,7 @@ namespace DataAccess
                 if (objValue != null)
                 {
                     objValue.SetValue(strKey, strValue);
+                    objValue.Close();
                     bRetVal = true;
                 }
                 objHKLM.Close();
@@ -336,6 +344,7 @@ namespace DataAccess
                 if (objRegkey != null)
                 {
                     strRetVal = objRegkey.GetValue("InstrumentImage").ToString();
+                    objRegkey.Close();
                 }
                 objHKLM.Close();
                 return strRetVal;
