@@ -8,6 +8,7 @@ using System.Text.RegularExpressions;
 using System.Web.Security;
 using System.Xml.Linq;
 using Common;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Tests.Web
@@ -82,6 +83,34 @@ namespace Tests.Web
             Assert.Equal("0", SiteHost.Form(site.Get("Default.aspx"))["ctl00$radOnOff"]);
             site.Post("Default.aspx", html, "__EVENTTARGET", "ctl00$radOnOff", "ctl00$radOnOff", "1");
             Assert.Equal("1", SiteHost.Written("indicatorstatus", "StatusValue", "1"));
+        }
+
+        [Fact]
+        public void ARegistryValueChangedWhileTheSiteRunsShowsAndStaysWhenTheSiteWrites()
+        {
+            // As the tray program does on another model; closed, since Mono keeps an open key's values in the process.
+            Action<string> image = name =>
+            {
+                RegistryKey lxi = Registry.LocalMachine.OpenSubKey(cConstant.CstrLxiRegistryPath, true);
+                lxi.SetValue("InstrumentImage", name);
+                lxi.Close();
+            };
+            image("DPO-7104-oscilloscope.jpg");
+            try
+            {
+                Assert.Contains("id=\"ctl00_imgScope\" src=\"Images/HeaderFooter/DPO-7104-oscilloscope.jpg\"", site.Get("Default.aspx"));
+                // The LAN page writes its host name into the same key, the identify switch its status into another.
+                string host = SiteHost.Form(site.Get(Lan))[SiteHost.Main + "txtHostName"];
+                string html = site.Post("Default.aspx", site.Get("Default.aspx"), "__EVENTTARGET", "ctl00$radOnOff", "ctl00$radOnOff", "0");
+                Assert.Equal("0", SiteHost.Written("indicatorstatus", "StatusValue", "0"));
+                Assert.Equal(host, SiteHost.Written("", "LANHostName", host));
+                Assert.Equal("DPO-7104-oscilloscope.jpg", SiteHost.Written("", "InstrumentImage"));
+                site.Post("Default.aspx", html, "__EVENTTARGET", "ctl00$radOnOff", "ctl00$radOnOff", "1");
+            }
+            finally
+            {
+                image("DPO-4104-oscilloscope.jpg");
+            }
         }
 
         [Fact]
