@@ -62,7 +62,7 @@ namespace Tests.Web
                 before[Seeded[i]] = lxi.GetValue(Seeded[i]);
                 lxi.SetValue(Seeded[i], values[i]);
             }
-            lxi.Flush();
+            lxi.Close();
 
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -105,7 +105,7 @@ namespace Tests.Web
             RegistryKey lxi = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Wow6432Node\Zalrotor\LXI", true);
             foreach (KeyValuePair<string, object> value in before)
                 lxi.SetValue(value.Key, value.Value);
-            lxi.Flush();
+            lxi.Close();
         }
 
         public string Get(string page)
