@@ -231,6 +231,8 @@ namespace Admin.View
                                 DNSmachineStatus = (uint)NewDNS["ReturnValue"];
                             }
 
+                            // Static settings go to the first IP-enabled adapter only.
+                            break;
                         }
                     }
                 }

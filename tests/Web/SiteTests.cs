@@ -127,10 +127,12 @@ namespace Tests.Web
                     address("Ip"), address("Mask"), address("Gateway"), address("PreferedDns"), address("AlternateDns") });
             Assert.False(form.ContainsKey(SiteHost.Main + "chkDhcp"));
 
-            // A new host name and a static address.
+            // A new host name and a static address, which goes to one adapter only.
+            int statics = Calls("EnableStatic").Length;
             html = site.Post(Lan, html, SiteHost.Main + "txtHostName", "bench-scope", SiteHost.Main + "txtIp4", "20",
                 SiteHost.Main + "txtPassword", site.Password, SiteHost.Main + "btnSubmit", "Submit");
             Assert.Equal("", Message(html));
+            Assert.Equal(statics + 1, Calls("EnableStatic").Length);
             XElement enableStatic = Calls("EnableStatic").Last();
             Assert.Equal("192.0.2.20", Argument(enableStatic, "IPAddress"));
             Assert.Equal("255.255.255.0", Argument(enableStatic, "SubnetMask"));
