@@ -277,11 +277,10 @@ namespace IconGraphicsNameSpace
 				this.pathCache.AddLine(74.14258f, 52.677147f, 32.305176f, 52.677147f);
 				this.pathCache.CloseFigure();
 				this.pathCache.StartFigure();
-				// This is the offset twin of the leaning right-hand line. Its lean is larger, with
-				// x moving by 1.5 over the height instead of 0.5, so it does not run parallel to
-				// its twin.
-				this.pathCache.AddLine(63.15324f, 28.297144f, 64.65324f, 53.992455f);
-				this.pathCache.AddLine(62.95613f, 54.091526f, 61.45613f, 28.396214f);
+				// This is the offset twin of the leaning right-hand line. Its lean matches, with
+				// x moving by 0.5 over the height, so it runs parallel to its twin.
+				this.pathCache.AddLine(64.15324f, 28.297144f, 64.65324f, 53.992455f);
+				this.pathCache.AddLine(62.95613f, 54.091526f, 62.45613f, 28.396214f);
 				this.pathCache.CloseFigure();
 				this.pathCache.StartFigure();
 				this.pathCache.AddLine(39.947655f, 28.34668f, 39.947655f, 54.041992f);
