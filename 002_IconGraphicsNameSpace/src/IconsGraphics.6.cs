@@ -23,7 +23,7 @@ namespace IconGraphicsNameSpace
                 // Starts hidden, so nothing is drawn until another part of the code sets it
                 // visible.
                 isVisible = false;
-                pathCache = new GraphicsPath();
+                pathCache = new GraphicsPath(FillMode.Winding);
 
                 #region "Draw path"
 
