@@ -772,6 +772,8 @@ namespace Zalrotor.Scope.UI.ControlWindows
                                                     iLineHeight);
                         iXpos += p_objChildCtrl.Columns[iColumn].Width;
 
+                        if (iColumn >= p_objChildCtrl.Items[iIndex].SubItems.Count)
+                            break;
                         strSubItemText = p_objChildCtrl.Items[iIndex].SubItems[iColumn].Text;
                         // In Color each sub-item uses its own ForeColor. The monochrome branch
                         // below reuses the initial black brush for all text.
@@ -810,6 +812,8 @@ namespace Zalrotor.Scope.UI.ControlWindows
                                                     iLineHeight);
                         iXpos += p_objChildCtrl.Columns[iColumn].Width;
 
+                        if (iColumn >= p_objChildCtrl.Items[iIndex].SubItems.Count)
+                            break;
                         strSubItemText = p_objChildCtrl.Items[iIndex].SubItems[iColumn].Text;
                         p_objGfx.DrawString(strSubItemText,
                                             p_objChildCtrl.Items[iIndex].SubItems[iColumn].Font,

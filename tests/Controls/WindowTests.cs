@@ -48,6 +48,25 @@ namespace Tests.Controls
         }
 
         [Fact]
+        public void A_list_view_row_with_fewer_sub_items_than_columns_is_drawn_in_colour_and_black_and_white()
+        {
+            Run(() =>
+            {
+                ControlWindowPanel window = new ControlWindowPanel { Size = new Size(200, 120) };
+                ListView list = new ListView { View = View.Details, Location = new Point(10, 30), Size = new Size(180, 60) };
+                list.Columns.Add("Name", 60);
+                list.Columns.Add("Value", 60);
+                list.Items.Add("Scale");
+                window.Controls.Add(list);
+                Form form = Show(window);
+                foreach (ColorSchemes scheme in new[] { ColorSchemes.Default, ColorSchemes.BlackAndWhite })
+                    using (Bitmap image = Capture(window, scheme))
+                        Assert.True(Inked(image, list) > 0);
+                form.Dispose();
+            });
+        }
+
+        [Fact]
         public void The_close_button_raises_CloseButtonClick_only_for_a_click_inside_its_X()
         {
             int clicks = 0;
