@@ -132,8 +132,10 @@ namespace Zalrotor.Scope.ISDBClient
                 string engr = s.Substring(n.Length, s.Length - n.Length); // get the engineering format string
                 engr = engr.Trim();
 
-                // A suffix made only of spaces trims to "", and indexing [0] then throws
-                // IndexOutOfRangeException.
+                // A suffix made only of spaces trims to "", which leaves the value unscaled.
+                if (engr.Length == 0)
+                    return 1;
+
                 switch (engr[0])
                 {
                     case 'Z': return 1E+21;
