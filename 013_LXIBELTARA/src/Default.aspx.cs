@@ -40,9 +40,8 @@ namespace LXI_BELTARA
                 // whatever the labels hold.
                 if (!bResult)
                 {
-                    // The alert reloads Default.aspx, so a lasting failure alerts again on every
-                    // load.
-                    ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');window.location.href='Default.aspx';</script>");
+                    // The alert is shown once for this load; the page stays as it is.
+                    ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');</script>");
                 }
                 Page.Title = "LXI" + "-" + Manufacturer + "  " + InstrumentModel + "(" + HostName + "  " + TCPIP + ")";
 
@@ -52,7 +51,7 @@ namespace LXI_BELTARA
                 // Logged before alerting so the cause is kept even though the user only sees the
                 // resource message.
                 GlobalService.LogException(ex);
-                ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');window.location.href='Default.aspx';</script>");
+                ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');</script>");
             }
 
         }       

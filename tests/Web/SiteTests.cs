@@ -189,7 +189,10 @@ namespace Tests.Web
             File.Move(SiteHost.XmlPath, SiteHost.XmlPath + ".away");
             try
             {
-                Assert.Contains("alert('" + Resource("Admin") + "')", site.Get("Default.aspx"));
+                string welcome = site.Get("Default.aspx");
+                Assert.Contains("alert('" + Resource("Admin") + "')", welcome);
+                // The welcome page does not send the browser back to itself, which would alert again and again.
+                Assert.DoesNotContain("window.location.href='Default.aspx'", welcome);
                 Assert.Contains("alert('" + Resource("Admin") + "')", site.Get(Lan));
             }
             finally

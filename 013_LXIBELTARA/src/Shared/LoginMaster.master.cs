@@ -36,7 +36,7 @@ namespace LXI_BELTARA.Shared
                 bResult = presenter.GetNetworkDetails(strServerFilePath);
                 if (!bResult)
                 {
-                    Page.ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');window.location.href='Default.aspx';</script>");
+                    Page.ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');</script>");
                 }
                 string instrumentStatus = presenter.getInstrumentStatus();
                 // The selection is set only on first load; on postback it keeps the user's choice
@@ -59,7 +59,7 @@ namespace LXI_BELTARA.Shared
             catch (Exception ex)
             {
                 GlobalService.LogException(ex);
-                Page.ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');window.location.href='Default.aspx';</script>");
+                Page.ClientScript.RegisterStartupScript(GetType(), "LXI", "<script language=\"javaScript\">alert('" + GetGlobalResourceObject("Messages", "Admin") + "');</script>");
             }
         }
         #endregion
