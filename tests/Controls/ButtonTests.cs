@@ -102,6 +102,9 @@ namespace Tests.Controls
             Invert.StringValue = "OFF";
             WaitFor(() => !check.Checked);
             Assert.Equal("Off", check.ButtonText);
+            // Setting the state it already has leaves the parameter alone.
+            Run(() => check.Checked = false);
+            Assert.Equal("OFF", Invert.StringValue);
             Run(() => form.Dispose());
         }
 

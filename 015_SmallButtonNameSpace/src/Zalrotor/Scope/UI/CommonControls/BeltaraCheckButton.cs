@@ -381,9 +381,7 @@ namespace Zalrotor.Scope.UI.CommonControls
         /// <param name="p_NotifyObject"></param>
         public void UpdateColorISDBData(CNotifyChangedParameterData p_NotifyObject)
         {
-            // Calls made off the UI thread are ignored here without being marshalled. A colour
-            // change arriving from another thread therefore does not repaint until the next
-            // connect.
+            // Calls made off the UI thread are re-posted with BeginInvoke, in the else branch.
             if (!this.InvokeRequired)
             {
                 // A colour notification is applied only when the control shows an image next to
@@ -403,6 +401,12 @@ namespace Zalrotor.Scope.UI.CommonControls
                         (p_NotifyObject.iValue & 0x0000ff));
                     m_btnCheck.Invalidate();
                 }
+            }
+            else
+            {
+                UIUpdateDelegate updateDelegate = new UIUpdateDelegate(UpdateColorISDBData);
+                object[] updateArgs = {p_NotifyObject};
+                this.BeginInvoke(updateDelegate, updateArgs);
             }
         }
         // Update the ISDB data
@@ -1599,9 +1603,9 @@ namespace Zalrotor.Scope.UI.CommonControls
         {
             set
             {
-                // When the control is bound, setting Checked also steps the store parameter by
-                // one, whatever value is assigned. The local state is then set directly.
-                if (m_strUIParamID != null && m_objISDBParam != null)
+                // When the control is bound, setting Checked to a different value also steps the
+                // store parameter by one. The local state is then set directly.
+                if (m_strUIParamID != null && m_objISDBParam != null && value != m_btnCheck.Checked)
                     Increment();
                 m_btnCheck.Checked = value;
             }
