@@ -74,6 +74,18 @@ namespace Tests.Controls
             });
         }
 
+        [Fact]
+        public void A_PushButton_whose_face_does_not_come_from_the_parameter_still_takes_its_value()
+        {
+            Run(() =>
+            {
+                BeltaraPushButton push = new BeltaraPushButton { FaceSource = SourceOption.Manual };
+                push.SetParamIdAndIndex("Measurement", -1, "CRMS");
+                Assert.Equal("CRMS", push.UICurrentStringValue);
+                push.Dispose();
+            });
+        }
+
         // Job 2
         [Fact]
         public void CheckButton_toggles_its_parameter_follows_it_and_clicks_once_confirmed_or_at_once_unbound()

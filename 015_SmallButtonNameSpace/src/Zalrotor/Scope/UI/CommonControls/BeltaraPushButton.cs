@@ -269,13 +269,14 @@ namespace Zalrotor.Scope.UI.CommonControls
                     (m_eFaceContents == FaceContentOption.DoodleChoiceSelect || m_eFaceContents == FaceContentOption.ImageText || m_eFaceContents == FaceContentOption.TextImage) && m_eImageColorSource == ImageColorSource.DataSource)
                 {
                     // Same 0xRRGGBB unpacking as on connect, but with no guard on zero, so a
-                    // notified value of 0 turns the image black. The handler does nothing when
-                    // called off the UI thread, so notifications raised on another thread are
-                    // dropped rather than marshalled.
+                    // notified value of 0 turns the image black. A call off the UI thread is
+                    // re-posted to it below.
                     m_ImageColor = Color.FromArgb(255, (p_NotifyObject.iValue & 0xFF0000) >> 16, (p_NotifyObject.iValue & 0x00FF00) >> 8, p_NotifyObject.iValue & 0x0000FF);
                     this.Invalidate();
                 }
             }
+            else
+                this.BeginInvoke(new ISDBParameterNotify(UpdateColorISDBData), p_NotifyObject);
         }
 
         public void UpdateISDBData(CNotifyChangedParameterData p_NotifyObject)
@@ -512,7 +513,8 @@ namespace Zalrotor.Scope.UI.CommonControls
             {
                 // Setting ButtonText also raises ChangeString, so resolving an index notifies
                 // listeners even when the text is unchanged.
-                ButtonText = m_sLabel[m_lUICurrentEnumIndex];
+                if (null != m_sLabel)
+                    ButtonText = m_sLabel[m_lUICurrentEnumIndex];
                 m_lUIParamEnumID = m_lUICurrentEnum = m_UIEnumList[m_lUICurrentEnumIndex];
                 m_strUICurrentStringValue = m_sEnumStringArray[m_lUICurrentEnumIndex];
             }
