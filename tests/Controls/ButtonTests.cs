@@ -154,6 +154,25 @@ namespace Tests.Controls
         }
 
         [Fact]
+        public void A_radio_bound_to_an_element_of_an_indexed_parameter_follows_it()
+        {
+            CISDBParameter channel = CISDBClient.ISDBParameter["ChannelDisplay"][2];
+            channel.StringValue = "OFF";
+            Settle();
+            BeltaraRadioButton radio = null;
+            Run(() =>
+            {
+                radio = new BeltaraRadioButton { Size = new Size(64, 52) };
+                radio.SetParamIdAndIndex("ChannelDisplay", 2, "ON");
+                Show(radio);
+                Assert.False(radio.Checked);
+            });
+            channel.StringValue = "ON";
+            WaitFor(() => radio.Checked);
+            Run(() => radio.FindForm().Dispose());
+        }
+
+        [Fact]
         public void A_radio_drawn_black_and_white_shows_its_disabled_layer_only_while_disabled()
         {
             Run(() =>

@@ -285,9 +285,9 @@ namespace Zalrotor.Scope.UI.CommonControls
 				if(m_iUIParamIndex != value)
 				{	
 					m_iUIParamIndex = value;
-					// An index change rebinds without moving the notification handler, which stays
-					// on the object connected before.
-					ConnectISDB(false);
+					// An index change rebinds and moves the notification handler to the new
+					// parameter object.
+					ConnectISDB(true);
 					if(ChangeIndex != null)
 						ChangeIndex(this, m_iUIParamIndex);
 				}
@@ -1482,8 +1482,8 @@ namespace Zalrotor.Scope.UI.CommonControls
             }
         }
         /// <summary>
-        /// Unlike UpdateISDBData, a notification that arrives off the UI thread is dropped, not
-        /// marshalled.
+        /// Like UpdateISDBData, a notification that arrives off the UI thread is re-posted with
+        /// BeginInvoke.
         /// </summary>
         public void UpdateColorISDBData(CNotifyChangedParameterData p_NotifyObject)
         {
@@ -1502,6 +1502,8 @@ namespace Zalrotor.Scope.UI.CommonControls
                     }
                 }
             }
+            else
+                this.BeginInvoke(new UIUpdateDelegate(UpdateColorISDBData), new Object[] { p_NotifyObject });
         }
         /// <summary>
         /// Notifications may arrive off the UI thread; those are re-posted with BeginInvoke so all
