@@ -74,9 +74,9 @@ namespace Zalrotor.Scope.UI.Constants
                 m_iScreenHeight = 768;
                 m_iMenuBarHeight = 32;
                 m_objDisplayType = DisplayConfiguration.Xga;
-                // The control window spans the full screen width, 1024 pixels for Xga, rather than
-                // being reduced by any inset here.
-                m_iControlWindowWidth = m_iScreenWidth;
+                // The control window is inset from the full screen width, 1007 pixels for Xga, so
+                // it leaves room for the scroll bars.
+                m_iControlWindowWidth = Constant.m_iControlWindowWidth;
             }
         }
     }
