@@ -196,7 +196,7 @@ namespace IconGraphicsNameSpace {
 
 				this.parent = parentObj;
 				this.isVisible = false;
-				this.pathCache = new GraphicsPath();
+				this.pathCache = new GraphicsPath(FillMode.Winding);
 				this.pathCache.StartFigure();
 				// Two AddLine calls in one closed figure give a thin bar from x 30.83 to 77.92. It
 				// is 45.643 − 43.943 = 1.7 tall, the same as the pen width used for the strokes in
