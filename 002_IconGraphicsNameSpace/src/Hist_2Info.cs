@@ -20,7 +20,7 @@ namespace IconGraphicsNameSpace
 				this.parent = parentObj;
 				// Starts hidden. A caller has to turn visibility on before the icon shows.
 				this.isVisible = false;
-				this.pathCache = new GraphicsPath();
+				this.pathCache = new GraphicsPath(FillMode.Winding);
 				// Each StartFigure begins a separate subpath. Without it, AddLine would join this
 				// figure's first point to the previous figure's last point and draw a stray
 				// connecting segment.
