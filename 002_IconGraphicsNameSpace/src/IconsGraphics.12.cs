@@ -21,7 +21,7 @@ namespace IconGraphicsNameSpace
 
             // The outline is built once per instance, in absolute coordinates spanning roughly x
             // 33.6 to 72.6 and y 28.6 to 59.0. No scaling is applied here.
-            pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+            pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
             pathCache.StartFigure();
           // Each bar is one closed figure: bottom edge right to left, top edge left to right, then
           // the right side back down. GraphicsPath joins the end of one AddLine to the start of
