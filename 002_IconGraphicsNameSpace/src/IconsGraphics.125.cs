@@ -22,7 +22,7 @@ namespace IconGraphicsNameSpace
 				// Each figure below opens with StartFigure and ends with CloseFigure, so its
 				// points never join the previous figure. Dropping either call lets GraphicsPath
 				// draw a connecting segment from one shape into the next.
-				this.pathCache=new GraphicsPath();
+				this.pathCache=new GraphicsPath(FillMode.Winding);
 				this.pathCache.StartFigure();
 				// Each bar takes three AddLine calls: the bottom edge right to left, the top edge
 				// left to right, then the right side back down. Within one figure GraphicsPath
