@@ -31,11 +31,11 @@ namespace IconGraphicsNameSpace
 				this.parent = parentObj;
 				// Starts hidden. Nothing in this constructor makes it visible.
 				this.isVisible = false;
-				// Figures in this path overlap, and the fill mode is left at the GraphicsPath
-				// default (Alternate). Where a point is covered by an even number of figures, it
-				// is not filled. Adding, removing or repeating a figure therefore changes which
-				// areas fill, not just which outlines are drawn.
-				this.pathCache = new GraphicsPath();
+				// Figures in this path overlap, and some are repeated exactly, so the fill mode is
+				// Winding. Overlapping figures traced the same way fill together instead of
+				// cancelling, as they would under the GraphicsPath default (Alternate) wherever a
+				// point is covered by an even number of figures.
+				this.pathCache = new GraphicsPath(FillMode.Winding);
 
 				// Each shape begins with StartFigure. Within an open figure, GraphicsPath joins a
 				// new segment to the previous end point, so without it this shape would be joined
@@ -182,8 +182,8 @@ namespace IconGraphicsNameSpace
 				this.pathCache.CloseFigure();
 				this.pathCache.StartFigure();
 				// From here to the second glyph, the figures repeat the bars, frames and glyphs
-				// above, coordinate for coordinate. Under the Alternate fill mode, changing one
-				// copy without the other changes the filled result.
+				// above, coordinate for coordinate. Under the Winding fill mode the copies fill
+				// together; changing one copy without the other changes the filled result.
 				this.pathCache.AddLine(42.004883f, 55.530273f, 39.2959f, 55.530273f);
 				this.pathCache.AddLine(39.2959f, 53.060547f, 42.004883f, 53.060547f);
 				this.pathCache.AddLine(42.004883f, 53.060547f, 42.004883f, 55.530273f);
