@@ -23,7 +23,7 @@ namespace IconGraphicsNameSpace
                 isVisible = false;
                 // Every figure below goes into this single path, so it is built once per instance
                 // rather than on each paint.
-                pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+                pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
 
                 // Each figure from here on is opened with StartFigure and ended with CloseFigure.
                 // This keeps one shape from being joined to the next by a connecting segment.
@@ -54,8 +54,8 @@ namespace IconGraphicsNameSpace
                 // top is at 33.72.
                 pathCache.AddLine(43.952637f, 57.05957f, 41.24463f, 57.05957f);
                 // Each bar's left x is slightly off from the previous bar's right edge (41.2446
-                // against 41.2505). With the default alternate fill mode, a narrow overlap shows
-                // as a thin unfilled seam instead of a doubled area.
+                // against 41.2505). With the winding fill mode, a narrow overlap fills like the
+                // rest of both bars rather than showing as a thin unfilled seam.
                 pathCache.AddLine(41.24463f, 52.291016f, 43.952637f, 52.291016f);
                 pathCache.AddLine(43.952637f, 52.291016f, 43.952637f, 57.05957f);
                 pathCache.CloseFigure();
@@ -111,8 +111,8 @@ namespace IconGraphicsNameSpace
                 pathCache.CloseFigure();
                 pathCache.StartFigure();
                 // This figure repeats the coordinates of the first figure exactly. Under the
-                // alternate fill mode, two identical closed figures cancel each other where they
-                // overlap when the path is filled. A plain outline draw looks the same either way.
+                // winding fill mode, two identical closed figures fill together rather than cancel
+                // when the path is filled. A plain outline draw looks the same either way.
                 pathCache.AddLine(48.242188f, 30.78125f, 48.242188f, 58.364258f);
                 pathCache.AddLine(46.242188f, 58.364258f, 46.242188f, 30.78125f);
                 pathCache.CloseFigure();
