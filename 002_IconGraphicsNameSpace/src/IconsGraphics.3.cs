@@ -47,7 +47,7 @@ namespace IconGraphicsNameSpace
                 // Elements start hidden.
                 isVisible = false;
                 // The outline is built once here and reused for drawing. It is not rebuilt later.
-                pathCache = new GraphicsPath();
+                pathCache = new GraphicsPath(FillMode.Winding);
                 // StartFigure keeps each shape as its own figure, so no connecting segment is
                 // drawn from the previous figure's end.
                 pathCache.StartFigure();
