@@ -48,7 +48,7 @@ namespace IconGraphicsNameSpace
                 this.isVisible = false;
                 // Each instance builds and owns its own GraphicsPath. GraphicsPath wraps a native
                 // GDI+ object and implements IDisposable.
-                this.pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+                this.pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
                 // A bar from two lines. AddLine joins the end of one line to the start of the next
                 // in the same figure, and CloseFigure joins back to the first point. That gives
                 // four corners, 44.161133 wide (75.322266 - 31.161133) and about 1.7 high
@@ -364,8 +364,8 @@ namespace IconGraphicsNameSpace
                 // the first bar.
                 this.pathCache.AddLine(29.4946289F, 35.66953F, 73.30469F, 35.66953F);
                 this.pathCache.AddLine(73.30469F, 37.36953F, 29.4946289F, 37.36953F);
-                // FillMode is left at the default Alternate. If the path is filled, any region
-                // covered by two overlapping figures comes out unpainted. Winding would paint it.
+                // FillMode is Winding, set where the path is created. If the path is filled, a
+                // region covered by two overlapping figures is painted rather than left out.
                 this.pathCache.CloseFigure();
                 // This is a non-generic Hashtable, so values come back as object and need a cast
                 // to IAIGraphicObject on lookup.
