@@ -46,7 +46,7 @@ namespace IconGraphicsNameSpace
  				// Coordinates are absolute and do not start at the origin. All points fall between
  				// x 29.94 and 76.78 and between y 32.23 and 55.16, so any placement or scaling has
  				// to account for that box.
- 				this.pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+ 				this.pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
 				this.pathCache.StartFigure();
                 // Inside one figure GraphicsPath.AddLine joins the previous segment's end to the
                 // next segment's start, so each figure is a single polyline through every listed
