@@ -24,11 +24,11 @@ namespace IconGraphicsNameSpace
 				// parentObj is stored exactly as given, and a null parent is not rejected here.
 				parent  = parentObj;
 				isVisible = false;
-				// The path keeps the default Alternate fill mode, so if it is filled rather than
-				// only stroked, areas covered by an even number of figures stay empty. Its points
+				// The path uses the Winding fill mode, so if it is filled rather than only
+				// stroked, areas covered by more than one figure are filled as well. Its points
 				// span roughly x 30.3 to 77.1 and y 30.8 to 55.9, so the drawing does not start at
 				// the origin.
-				pathCache = new GraphicsPath();
+				pathCache = new GraphicsPath(FillMode.Winding);
 				pathCache.StartFigure();
 				// GDI+ joins consecutive AddLine calls in one figure, so these two calls give four
 				// corners, and CloseFigure adds the fourth edge. The result is a bar 44.16 wide
