@@ -239,7 +239,7 @@ public partial class IconsGraphics : Common, IAIGraphicObject
 		{
 			parent = parentObj;
 			isVisible = false;
-			pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+			pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
 			pathCache.StartFigure();
 			// The first figure is the outline of a "T" shape. 48.40576 - 46.43701 = 1.97 wide in
 			// the stem and 1.703125 tall in the bar.
