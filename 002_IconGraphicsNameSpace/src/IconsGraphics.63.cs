@@ -12,11 +12,11 @@ namespace IconGraphicsNameSpace {
                 this.isVisible = false;
                 // Coordinates are raw path units, not scaled. The x range spans about 42.21 to
                 // 69.78 and the y range about 32.77 to 54.29, so any placement or scaling must
-                // come from a transform applied when drawing. The figures overlap. Under
-                // GraphicsPath's default Alternate fill mode, an area covered by an even number of
-                // figures stays empty when filled. Adding, removing or repeating a figure can
-                // therefore turn areas between filled and empty.
-                this.pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+                // come from a transform applied when drawing. The figures overlap, and some are
+                // repeated exactly, so the path uses the Winding fill mode: overlapping figures
+                // fill together instead of cancelling as under GraphicsPath's default Alternate,
+                // while the inner contours of the letters and the ring stay empty.
+                this.pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
                 // Each figure is a StartFigure/CloseFigure pair. Within an open figure, GDI+ joins
                 // each AddLine to the end of the previous segment. For example, two calls give the
                 // rectangle (47.96, 36.87) → (43.67, 36.87) → (43.67, 35.17) → (47.96, 35.17), and
@@ -51,10 +51,10 @@ namespace IconGraphicsNameSpace {
                 this.pathCache.CloseFigure();
                 this.pathCache.StartFigure();
                 // This is the inner contour of the same form, traced with many tiny segments.
-                // Being inside the outer contour, it is left unfilled under Alternate fill,
-                // leaving a ring. The diagonal step from (47.6, 35.45) to (48.45, 34.6) and the
-                // one near the bottom left are part of this outline. If they are changed, the
-                // ring's corners change.
+                // Being inside the outer contour and traced the other way round, it is left
+                // unfilled, leaving a ring. The diagonal step from (47.6, 35.45) to (48.45, 34.6)
+                // and the one near the bottom left are part of this outline. If they are changed,
+                // the ring's corners change.
                 this.pathCache.AddLine(56.125f, 42.974995f, 55.985264f, 42.98656f);
                 this.pathCache.AddLine(56.435265f, 42.911564f, 56.383865f, 42.921764f);
                 this.pathCache.AddLine(57.033863f, 42.771763f, 56.91815f, 42.807312f);
@@ -85,8 +85,8 @@ namespace IconGraphicsNameSpace {
                 this.pathCache.StartFigure();
                 // This set of three bars, with the ring and long bar that follow, repeats the
                 // shapes above at a different position. The bars sit 1.4541 left and about 1.0889
-                // up. The ring sits 0.725 left and 0.975 up. The two copies overlap, so with
-                // Alternate fill their intersection stays empty.
+                // up. The ring sits 0.725 left and 0.975 up. The two copies overlap, and with
+                // Winding fill their intersection is filled.
                 this.pathCache.AddLine(46.50879f, 35.777733f, 42.210938f, 35.777733f);
                 this.pathCache.AddLine(42.210938f, 34.077732f, 46.50879f, 34.077732f);
                 this.pathCache.CloseFigure();
@@ -146,7 +146,7 @@ namespace IconGraphicsNameSpace {
                 this.pathCache.AddLine(45.24707f, 54.29297f, 44.444336f, 54.29297f);
                 this.pathCache.CloseFigure();
                 this.pathCache.StartFigure();
-                // This is the triangular counter inside the A, left empty by Alternate fill.
+                // This is the triangular counter inside the A, left empty when filled.
                 // AddBezier in an open figure first gets a straight join from the previous end
                 // point (48.11, 51.29) to the curve start (47.49, 49.27).
                 this.pathCache.AddLine(46.101074f, 51.29297f, 48.1084f, 51.29297f);
@@ -181,7 +181,7 @@ namespace IconGraphicsNameSpace {
                 this.pathCache.CloseFigure();
                 this.pathCache.StartFigure();
                 // This is the inner counter of the D. It sits inside the outer contour and stays
-                // empty under Alternate fill.
+                // empty when filled.
                 this.pathCache.AddLine(57.168945f, 53.433594f, 58.41504f, 53.433594f);
                 this.pathCache.AddBezier(58.41504f, 53.433594f, 58.91797f, 53.433594f, 59.29883f, 53.34961f, 59.558594f, 53.18164f);
                 this.pathCache.AddBezier(59.558594f, 53.18164f, 59.81836f, 53.01465f, 60.01758f, 52.745117f, 60.157227f, 52.373047f);
@@ -194,7 +194,7 @@ namespace IconGraphicsNameSpace {
                 this.pathCache.StartFigure();
                 // The A, N and D outlines are repeated 0.2295 units left and 0.7275 up. For
                 // example, the A's baseline goes from y = 54.29297 to 53.56543. The two lettering
-                // copies overlap, so their shared areas toggle under Alternate fill.
+                // copies overlap, and under Winding fill their shared areas stay filled.
                 this.pathCache.AddLine(44.214844f, 53.56543f, 46.45459f, 46.268555f);
                 this.pathCache.AddLine(47.291992f, 46.268555f, 49.66797f, 53.56543f);
                 this.pathCache.AddLine(48.784668f, 53.56543f, 48.114746f, 51.34668f);
