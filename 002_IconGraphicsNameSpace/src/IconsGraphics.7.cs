@@ -15,7 +15,7 @@ namespace IconGraphicsNameSpace
 		        this.isVisible=false;
 		        // The whole outline is built once here and kept, so rendering reuses this cached
 		        // path instead of rebuilding it.
-		        this.pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+		        this.pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
 		        // Every figure ends with CloseFigure, and the next StartFigure keeps the figures
 		        // separate, so no connecting line runs from one bar to the next.
 		        this.pathCache.StartFigure();
