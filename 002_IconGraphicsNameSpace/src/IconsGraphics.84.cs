@@ -347,7 +347,7 @@ namespace IconGraphicsNameSpace
                 isVisible = false;
                 // The outline is built once here and reused, so its points cannot follow any later
                 // change to the drawing.
-                pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+                pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
                 pathCache.StartFigure();
                 pathCache.AddLine(74.881836f, 52.85254f, 31.798828f, 52.85254f);
                 pathCache.AddLine(31.798828f, 50.852535f, 74.881836f, 50.852535f);
