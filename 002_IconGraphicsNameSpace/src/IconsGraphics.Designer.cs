@@ -10,7 +10,7 @@ namespace IconGraphicsNameSpace {
             
             this.isVisible = false;
         
-            this.pathCache = new System.Drawing.Drawing2D.GraphicsPath();
+            this.pathCache = new System.Drawing.Drawing2D.GraphicsPath(System.Drawing.Drawing2D.FillMode.Winding);
                 this.pathCache.StartFigure();
                 this.pathCache.AddLine(56.864258F, 31.032227F, 56.864258F, 58.615234F);
                 this.pathCache.AddLine(54.864258F, 58.615234F, 54.864258F, 31.032227F);
