@@ -74,6 +74,18 @@ namespace Tests.Controls
             });
         }
 
+        [Fact]
+        public void A_PushButton_whose_face_does_not_come_from_the_parameter_still_takes_its_value()
+        {
+            Run(() =>
+            {
+                BeltaraPushButton push = new BeltaraPushButton { FaceSource = SourceOption.Manual };
+                push.SetParamIdAndIndex("Measurement", -1, "CRMS");
+                Assert.Equal("CRMS", push.UICurrentStringValue);
+                push.Dispose();
+            });
+        }
+
         // Job 2
         [Fact]
         public void CheckButton_toggles_its_parameter_follows_it_and_clicks_once_confirmed_or_at_once_unbound()
@@ -102,6 +114,9 @@ namespace Tests.Controls
             Invert.StringValue = "OFF";
             WaitFor(() => !check.Checked);
             Assert.Equal("Off", check.ButtonText);
+            // Setting the state it already has leaves the parameter alone.
+            Run(() => check.Checked = false);
+            Assert.Equal("OFF", Invert.StringValue);
             Run(() => form.Dispose());
         }
 
@@ -136,6 +151,25 @@ namespace Tests.Controls
             WaitFor(() => changes == 2);
             Assert.True(Run(() => radios[1].Checked));
             Run(() => form.Dispose());
+        }
+
+        [Fact]
+        public void A_radio_bound_to_an_element_of_an_indexed_parameter_follows_it()
+        {
+            CISDBParameter channel = CISDBClient.ISDBParameter["ChannelDisplay"][2];
+            channel.StringValue = "OFF";
+            Settle();
+            BeltaraRadioButton radio = null;
+            Run(() =>
+            {
+                radio = new BeltaraRadioButton { Size = new Size(64, 52) };
+                radio.SetParamIdAndIndex("ChannelDisplay", 2, "ON");
+                Show(radio);
+                Assert.False(radio.Checked);
+            });
+            channel.StringValue = "ON";
+            WaitFor(() => radio.Checked);
+            Run(() => radio.FindForm().Dispose());
         }
 
         [Fact]
