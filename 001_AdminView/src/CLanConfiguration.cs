@@ -259,8 +259,7 @@ namespace Admin.View
             try
             {
                 // Checks the old password of the session user before a password change is allowed.
-                bool bRet = GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.OldPassword);
-                return bRet;
+                return GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.OldPassword);
             }
             catch (Exception ex)
             {
@@ -277,8 +276,7 @@ namespace Admin.View
         {
             try
             {
-                bool bRet = GlobalDataService.ChangePassword(cSession.UserID, view.NewPassword);
-                return bRet;
+                return GlobalDataService.ChangePassword(cSession.UserID, view.NewPassword);
             }
             catch (Exception ex)
             {
@@ -295,8 +293,7 @@ namespace Admin.View
         {
             try
             {
-                bool bRet = GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
-                return bRet;
+                return GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
             }
             catch (Exception ex)
             {
@@ -313,8 +310,7 @@ namespace Admin.View
         {
             try
             {
-                bool bRet = GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
-                return bRet;
+                return GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
             }
             catch (Exception ex)
             {

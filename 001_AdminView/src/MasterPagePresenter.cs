@@ -85,12 +85,7 @@ namespace Admin.View
         {
             try
             {
-                string strRet;
-
-                strRet = GlobalDataService.getInstrumentStatus();
-
-
-                return strRet;
+                return GlobalDataService.getInstrumentStatus();
             }
             catch (Exception ex)
             {
