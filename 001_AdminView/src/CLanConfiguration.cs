@@ -328,9 +328,9 @@ namespace Admin.View
             uint returnValue;
             bool bRet;
             bool bRet1, bRet2;
-            bool checktemp = false;
+            bool bNonBlank = false;
             string tempHostName = string.Empty;
-            string tempDesc = string.Empty;
+            string tempChar = string.Empty;
             try
             {
                 int hostNameLength = view.HostName.Length;
@@ -339,14 +339,14 @@ namespace Admin.View
                 // blank; tabs and other whitespace are treated as content.
                 for (int count = 0; count < hostNameLength; count++)
                 {
-                    tempDesc = tempHostName[count].ToString();
-                    if (tempDesc != " ")
+                    tempChar = tempHostName[count].ToString();
+                    if (tempChar != " ")
                     {
-                        checktemp = true;
+                        bNonBlank = true;
                         break;
                     }
                 }
-                if (checktemp == false)
+                if (bNonBlank == false)
                     view.HostName = GlobalDataService.getDefaultHostname();
 
                 ManagementObject thisComputer = new ManagementObject("root\\CIMV2", "Win32_ComputerSystem.Name='" + Environment.MachineName + "'", null);
@@ -407,23 +407,23 @@ namespace Admin.View
         {
             bool bRet;
             bool bRet1, bRet2, bRet3;
-            bool checktemp = false;
-            string tempHostName = string.Empty;
-            string tempDesc = string.Empty;
+            bool bNonBlank = false;
+            string tempDescription = string.Empty;
+            string tempChar = string.Empty;
             try
             {
                 int desLength = view.Description.Length;
-                tempHostName = view.Description;
+                tempDescription = view.Description;
                 for (int count = 0; count < desLength; count++)
                 {
-                    tempDesc = tempHostName[count].ToString();
-                    if (tempDesc != " ")
+                    tempChar = tempDescription[count].ToString();
+                    if (tempChar != " ")
                     {
-                        checktemp = true;
+                        bNonBlank = true;
                         break;
                     }
                 }
-                if (checktemp == false)
+                if (bNonBlank == false)
                     view.Description = GlobalDataService.getDefaultHostname();
 
 
