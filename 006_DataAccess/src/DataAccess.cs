@@ -74,9 +74,9 @@ namespace DataAccess
             {
                 Configuration objConfig = WebConfigurationManager.OpenWebConfiguration("~/");
                 ConfigurationSectionGroup objGroup = objConfig.SectionGroups["system.web"];
-                AuthenticationSection objSecton = (AuthenticationSection)objGroup.Sections["authentication"];
+                AuthenticationSection objSection = (AuthenticationSection)objGroup.Sections["authentication"];
 
-                objSecton.Forms.Credentials.Users.Set(new FormsAuthenticationUser(strUserName, FormsAuthentication.HashPasswordForStoringInConfigFile(strPassword, "SHA1")));
+                objSection.Forms.Credentials.Users.Set(new FormsAuthenticationUser(strUserName, FormsAuthentication.HashPasswordForStoringInConfigFile(strPassword, "SHA1")));
                 objConfig.Save();
                 bRetVal = true;
             }
@@ -96,11 +96,11 @@ namespace DataAccess
             try
             {
                 string strRegPath = GetLXIRegistryPath() + "\\UserServiceName";
-                RegistryKey objValue = objHKLM.OpenSubKey(strRegPath, true);
-                if (objValue != null)
+                RegistryKey objRegkey = objHKLM.OpenSubKey(strRegPath, true);
+                if (objRegkey != null)
                 {
-                    objValue.SetValue("UserServiceName", strNewVal);
-                    objValue.Close();
+                    objRegkey.SetValue("UserServiceName", strNewVal);
+                    objRegkey.Close();
                     bRetVal = true;
                 }
                 objHKLM.Close();
@@ -120,11 +120,11 @@ namespace DataAccess
             try
             {
                 string strRegPath = GetLXIRegistryPath();
-                RegistryKey objValue = objHKLM.OpenSubKey(strRegPath, true);
-                if (objValue != null)
+                RegistryKey objRegkey = objHKLM.OpenSubKey(strRegPath, true);
+                if (objRegkey != null)
                 {
-                    objValue.SetValue("HostName", strNewVal);
-                    objValue.Close();
+                    objRegkey.SetValue("HostName", strNewVal);
+                    objRegkey.Close();
                     bRetVal = true;
                 }
                 objHKLM.Close();
@@ -315,11 +315,11 @@ namespace DataAccess
             try
             {
                 string strRegPath = GetLXIRegistryPath();
-                RegistryKey objValue = objHKLM.OpenSubKey(strRegPath, true);
-                if (objValue != null)
+                RegistryKey objRegkey = objHKLM.OpenSubKey(strRegPath, true);
+                if (objRegkey != null)
                 {
-                    objValue.SetValue(strKey, strValue);
-                    objValue.Close();
+                    objRegkey.SetValue(strKey, strValue);
+                    objRegkey.Close();
                     bRetVal = true;
                 }
                 objHKLM.Close();
