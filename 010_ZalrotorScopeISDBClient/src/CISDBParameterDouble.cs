@@ -347,9 +347,9 @@ namespace Zalrotor.Scope.ISDBClient
         public override void GetMinMaxResValues(out Object p_objMinVal, out Object p_objMaxVal, out Object p_objResVal)
         {
             // The values come back boxed as Double, so callers must unbox them as double.
-            p_objMinVal = (Object)this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("MinRange").GetValue(this.m_IDoubleParam, null);
-            p_objMaxVal = (Object)this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("MaxRange").GetValue(this.m_IDoubleParam, null);
-            p_objResVal = (Object)this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("Resolution").GetValue(this.m_IDoubleParam, null);
+            p_objMinVal = this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("MinRange").GetValue(this.m_IDoubleParam, null);
+            p_objMaxVal = this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("MaxRange").GetValue(this.m_IDoubleParam, null);
+            p_objResVal = this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("Resolution").GetValue(this.m_IDoubleParam, null);
         }
 
 

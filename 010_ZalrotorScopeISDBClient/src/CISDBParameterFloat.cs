@@ -360,9 +360,9 @@ namespace Zalrotor.Scope.ISDBClient
         {
             // The values come back boxed as Single, the native type. Callers must unbox them as
             // float, not as double.
-            p_objMinVal = (Object)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MinRange").GetValue(this.m_IFloatParam, null);
-            p_objMaxVal = (Object)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MaxRange").GetValue(this.m_IFloatParam, null);
-            p_objResVal = (Object)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Resolution").GetValue(this.m_IFloatParam, null);
+            p_objMinVal = this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MinRange").GetValue(this.m_IFloatParam, null);
+            p_objMaxVal = this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MaxRange").GetValue(this.m_IFloatParam, null);
+            p_objResVal = this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Resolution").GetValue(this.m_IFloatParam, null);
         }
 
 

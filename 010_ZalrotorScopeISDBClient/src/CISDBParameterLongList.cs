@@ -189,7 +189,7 @@ namespace Zalrotor.Scope.ISDBClient
             p_objMaxVal = m_IParameter.GetType().GetInterface("ILongListParam").GetProperty("MaxRange").GetValue(m_IParameter, null);
             // There is no resolution property here, so Int64.MaxValue is returned in its place.
             // Callers see this value rather than a real step.
-            p_objResVal = (Int64)Int64.MaxValue;
+            p_objResVal = Int64.MaxValue;
         }
 
         /// <summary>

@@ -1144,7 +1144,7 @@ namespace Zalrotor.Scope.ISDBClient
 		}
 		private void Parameter(object[] o)
 		{
-			object[] objArray = (object[]) o;
+			object[] objArray = o;
 			if (objArray != null)
 			{
 				if (objArray.Length > 0)
