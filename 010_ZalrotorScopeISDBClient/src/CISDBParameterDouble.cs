@@ -273,8 +273,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast the value appropriately.
-                Double SynchVal = (Double)this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("SyncValue").GetValue(this.m_IDoubleParam, null);
-                return SynchVal;
+                return (Double)this.m_IDoubleParam.GetType().GetInterface("IDoubleParam").GetProperty("SyncValue").GetValue(this.m_IDoubleParam, null);
             }
             set
             {

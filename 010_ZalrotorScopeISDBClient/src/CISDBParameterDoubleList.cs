@@ -139,8 +139,7 @@ namespace Zalrotor.Scope.ISDBClient
         {
             get
             {
-                double tempValue = (double)m_IDoubleListParam.GetType().GetInterface("IDoubleListParam").GetProperty("Value").GetValue(m_IDoubleListParam, null);
-                return tempValue;
+                return (double)m_IDoubleListParam.GetType().GetInterface("IDoubleListParam").GetProperty("Value").GetValue(m_IDoubleListParam, null);
             }
             set
             {
@@ -152,8 +151,7 @@ namespace Zalrotor.Scope.ISDBClient
         {
             get
             {
-                double tempValue = (double)m_IDoubleListParam.GetType().GetInterface("IDoubleListParam").GetProperty("SyncValue").GetValue(m_IDoubleListParam, null);
-                return tempValue;
+                return (double)m_IDoubleListParam.GetType().GetInterface("IDoubleListParam").GetProperty("SyncValue").GetValue(m_IDoubleListParam, null);
             }
             set
             {

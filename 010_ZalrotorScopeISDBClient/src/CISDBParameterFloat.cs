@@ -287,8 +287,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast the value appropriately.
-                Single SynchVal = (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
-                return SynchVal;
+                return (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
             }
             set
             {
@@ -309,8 +308,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast value appropriately.
-                Single ParmValue = (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Value").GetValue(this.m_IFloatParam, null);
-                return ParmValue;
+                return (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Value").GetValue(this.m_IFloatParam, null);
             }
             set
             {
@@ -334,8 +332,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast the value appropriately.
-                Single SynchVal = (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
-                return SynchVal;
+                return (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
             }
             set
             {

@@ -1064,13 +1064,12 @@ namespace Zalrotor.Scope.ISDBClient
 				// The current EnumIndex is used as an array index, so an out-of-range index
 				// throws, wrapped by reflection in a TargetInvocationException.
 				object EnumItem = Items.GetType().GetMethod("GetValue",new System.Type[]{typeof(int)}).Invoke(Items,new object[]{nEnumIndex});
-				string m_strLongLabel = (string) EnumItem.GetType().GetInterface("IEnumerationItem").InvokeMember(
+				return (string) EnumItem.GetType().GetInterface("IEnumerationItem").InvokeMember(
 					"LongLabel",
 					BindingFlags.GetProperty,
 					null,
 					EnumItem,
 					new object[] {});
-				return m_strLongLabel;
 			}
 			set
 			{
