@@ -151,7 +151,7 @@ namespace Zalrotor.Scope.ISDBClient
         {
             // Runs on the control thread when one is set. Each changed parameter is converted into
             // a CNotifyChangedParameterData and passed to its subscribers.
-            ISDBParameterNotify m_NotifyObject = null;
+            ISDBParameterNotify subscribers = null;
             CISDBParameter objISDBParameter = null;
             CNotifyChangedParameterData objNotifyParamData = null;
             bool bNotify = false;
@@ -163,8 +163,8 @@ namespace Zalrotor.Scope.ISDBClient
                 
                 // Parameters that have no subscribers are skipped, and they also do not trigger
                 // the processed-notifications callback.
-                m_NotifyObject = m_HashTableNotifyList[ISDBParam.ID] as ISDBParameterNotify;
-                if (m_NotifyObject == null)
+                subscribers = m_HashTableNotifyList[ISDBParam.ID] as ISDBParameterNotify;
+                if (subscribers == null)
                     continue;
 
                 bNotify = true;
@@ -210,7 +210,7 @@ namespace Zalrotor.Scope.ISDBClient
                 }
                 // Each subscriber is called separately so that one throwing handler cannot stop
                 // the others.
-                foreach (Delegate notifyDelegate in m_NotifyObject.GetInvocationList())
+                foreach (Delegate notifyDelegate in subscribers.GetInvocationList())
                 {
                     NotifyDelegate = (ISDBParameterNotify)notifyDelegate;
                     try
@@ -221,9 +221,9 @@ namespace Zalrotor.Scope.ISDBClient
                     {
                         // A subscriber that throws is removed permanently. The table is then
                         // updated, and the entry is dropped once no delegates remain.
-                        m_NotifyObject = m_NotifyObject - NotifyDelegate;
-                        m_HashTableNotifyList[ISDBParam.ID] = m_NotifyObject;
-                        if (m_NotifyObject == null)
+                        subscribers = subscribers - NotifyDelegate;
+                        m_HashTableNotifyList[ISDBParam.ID] = subscribers;
+                        if (subscribers == null)
                             m_HashTableNotifyList.Remove(ISDBParam.ID);
                     }
                 }
