@@ -1188,8 +1188,7 @@ namespace ZENMETIX
                     {
                         try
                         {
-                            string strTime = adapter["DHCPLeaseExpires"].ToString();
-                            return strTime;
+                            return adapter["DHCPLeaseExpires"].ToString();
                         }
                         catch (Exception)
                         {
@@ -1259,8 +1258,7 @@ namespace ZENMETIX
         /// <returns>Registry path in string format</returns>
         public string GetTcpipParameterRegistryPath()
         {
-            string strTpcipRegistry = @"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters";
-            return strTpcipRegistry;
+            return @"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters";
         }
 
         /// <summary>
@@ -1269,8 +1267,7 @@ namespace ZENMETIX
         /// <returns>Class name</returns>
         public string NetworkAdapterConfigurationClassName()
         {
-            string className = "Win32_NetworkAdapterConfiguration";
-            return className;
+            return "Win32_NetworkAdapterConfiguration";
         }
         /// <summary>
         /// Gets the instrument manufacturer
