@@ -161,14 +161,14 @@ namespace ZENMETIX
         /// <summary>
         /// Checks if the mac address starts with 08-00-11
         /// </summary>
-        /// <param name="strMACAddress">mac address to check</param>
+        /// <param name="macAddressBytes">mac address to check</param>
         /// <returns>true if mac address starts with 08-00-11</returns>
-        private static Boolean IsBeltaraMacAddress(byte[] strMACAddress)
+        private static Boolean IsBeltaraMacAddress(byte[] macAddressBytes)
         {
             // Check ethernet 0x08-0x00-0x11 mac address.
-            if (strMACAddress.Length > 3)
+            if (macAddressBytes.Length > 3)
             {
-                if (strMACAddress[0] == 0x08 && strMACAddress[1] == 0x00 && strMACAddress[2] == 0x11)  // Ethernet
+                if (macAddressBytes[0] == 0x08 && macAddressBytes[1] == 0x00 && macAddressBytes[2] == 0x11)  // Ethernet
                     return true;
             }
 
@@ -420,9 +420,9 @@ namespace ZENMETIX
                         try
                         {
                             // Renew the DHCP address of the instrument.
-                            ManagementBaseObject RenewDHCPLease = null;
-                            RenewDHCPLease = adapter.InvokeMethod("RenewDHCPLease", null, null);
-                            UInt32 retv = (UInt32)RenewDHCPLease.Properties["ReturnValue"].Value;
+                            ManagementBaseObject renewResult = null;
+                            renewResult = adapter.InvokeMethod("RenewDHCPLease", null, null);
+                            UInt32 retv = (UInt32)renewResult.Properties["ReturnValue"].Value;
                             if (retv <= 1)
                                 return true;
                             else
@@ -462,9 +462,9 @@ namespace ZENMETIX
                         try
                         {
                             // Release DHCP address if the instrument is already obtained address from DHCP server.
-                            ManagementBaseObject ReleaseDHCPLease = null;
-                            ReleaseDHCPLease = adapter.InvokeMethod("ReleaseDHCPLease", null, null);
-                            UInt32 retv = (UInt32)ReleaseDHCPLease.Properties["ReturnValue"].Value;
+                            ManagementBaseObject releaseResult = null;
+                            releaseResult = adapter.InvokeMethod("ReleaseDHCPLease", null, null);
+                            UInt32 retv = (UInt32)releaseResult.Properties["ReturnValue"].Value;
                             if (retv <= 1)
                                 return true;
                             else
@@ -573,7 +573,7 @@ namespace ZENMETIX
         /// <returns>service name</returns>
         public string GetLANServiceName()
         {
-            string SERVICENAME = string.Empty;
+            string strServiceName = string.Empty;
             RegistryKey regLocal = Registry.LocalMachine;
 
             RegistryKey regKeyNetworkUserConfig = null;
@@ -581,14 +581,14 @@ namespace ZENMETIX
             {
                 string strPath = GetLXIRegistryPath();
                 regKeyNetworkUserConfig = regLocal.OpenSubKey(strPath);
-                SERVICENAME = regKeyNetworkUserConfig.GetValue("LANServiceName").ToString();
+                strServiceName = regKeyNetworkUserConfig.GetValue("LANServiceName").ToString();
                 regKeyNetworkUserConfig.Close();
             }
             catch (Exception e)
             {
                 MessageBox.Show("Failed to get the user sevice name " + e.Message);
             }
-            return SERVICENAME;
+            return strServiceName;
         }
 
         /// <summary>
@@ -597,7 +597,7 @@ namespace ZENMETIX
         /// <returns>LAN host name</returns>
         public string GetLANHostName()
         {
-            string LANHOSTNAME = string.Empty;
+            string strHostName = string.Empty;
             RegistryKey regLocal = Registry.LocalMachine;
 
             RegistryKey regKeyNetworkUserConfig = null;
@@ -605,7 +605,7 @@ namespace ZENMETIX
             {
                 string strPath = GetLXIRegistryPath();
                 regKeyNetworkUserConfig = regLocal.OpenSubKey(strPath);
-                LANHOSTNAME = regKeyNetworkUserConfig.GetValue("LANHostName").ToString();
+                strHostName = regKeyNetworkUserConfig.GetValue("LANHostName").ToString();
                 regKeyNetworkUserConfig.Close();
             }
             catch (Exception e)
@@ -613,7 +613,7 @@ namespace ZENMETIX
                 MessageBox.Show("Failed to get the host name " + e.Message);
             }
 
-            return LANHOSTNAME;
+            return strHostName;
         }
 
         /// <summary>
@@ -1048,19 +1048,19 @@ namespace ZENMETIX
         public RegistryKey GetXmlIdentification()
         {
             RegistryKey regLocal = Registry.LocalMachine;
-            RegistryKey regKeyHtmlRefUrl = null;
+            RegistryKey regKeyXmlIdentification = null;
             try
             {
                 //Gets the the XML identification
                 string strPath = GetLXIRegistryPath() + @"\XmlIdentification";
-                regKeyHtmlRefUrl = regLocal.OpenSubKey(strPath);
+                regKeyXmlIdentification = regLocal.OpenSubKey(strPath);
             }
             catch (Exception e)
             {
                 MessageBox.Show("Failed to get the xml identification Information" + e.Message);
             }
 
-            return regKeyHtmlRefUrl;
+            return regKeyXmlIdentification;
         }
 
         /// <summary>
