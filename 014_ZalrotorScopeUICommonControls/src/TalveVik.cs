@@ -1520,7 +1520,7 @@ namespace Zalrotor.Scope.UI.CommonControls
         {
             GraphicsPath gpath = new GraphicsPath();
 
-            Pen spState = new Pen(p_DrawColor, 4);
+            Pen borderPen = new Pen(p_DrawColor, 4);
 
             gpath.Reset();
 
@@ -1542,14 +1542,14 @@ namespace Zalrotor.Scope.UI.CommonControls
                 if (m_bAttachedToTabs == true && p_DrawColor == BeltaraColors.Orange)
                 {
                     BackColor = System.Drawing.Color.Transparent;
-                    SolidBrush dbState = new SolidBrush(BeltaraColors.LtBlue);
+                    SolidBrush fillBrush = new SolidBrush(BeltaraColors.LtBlue);
                     if (p_eDrawMode == ColorSchemes.ColorOnDot)
-                        p_objGraphix.FillPath(dbState, gpath);
-                    dbState.Dispose();
+                        p_objGraphix.FillPath(fillBrush, gpath);
+                    fillBrush.Dispose();
                 }
-                p_objGraphix.DrawPath(spState, gpath);
-                if (spState != null)
-                    spState.Dispose();
+                p_objGraphix.DrawPath(borderPen, gpath);
+                if (borderPen != null)
+                    borderPen.Dispose();
                 gpath.Dispose();
 
             }

@@ -85,10 +85,10 @@ namespace Zalrotor.Scope.UI.CommonControls
 			SizeF szF;
 			szF = p_Graphics.MeasureString(this.Text, this.Font);
 
-			int fLeft = 0;
+			int iLeft = 0;
 			// Top-aligned text starts one pixel down, so the line drawn at this point is clear of
 			// the border edge.
-			int fTop = 1;
+			int iTop = 1;
 			switch(this.TextAlign)
 			{
 				case ContentAlignment.TopLeft:
@@ -101,14 +101,14 @@ namespace Zalrotor.Scope.UI.CommonControls
 				case ContentAlignment.MiddleCenter:
 				case ContentAlignment.BottomCenter:
 					if(p_sf != null) p_sf.Alignment = StringAlignment.Center;
-					fLeft = (int)(this.Size.Width / 2 - szF.Width / 2);
+					iLeft = (int)(this.Size.Width / 2 - szF.Width / 2);
 					break;
 					
 				case ContentAlignment.TopRight:
 				case ContentAlignment.MiddleRight:
 				case ContentAlignment.BottomRight:
 					if(p_sf != null) p_sf.Alignment = StringAlignment.Far;
-					fLeft = (int)(this.Size.Width - szF.Width);
+					iLeft = (int)(this.Size.Width - szF.Width);
 					break;
 			}
 			switch(this.TextAlign)
@@ -123,21 +123,21 @@ namespace Zalrotor.Scope.UI.CommonControls
 				case ContentAlignment.MiddleCenter:
 				case ContentAlignment.MiddleRight:
 					if(p_sf != null) p_sf.LineAlignment = StringAlignment.Center;
-					fTop = (int)(this.Size.Height/2 - szF.Height/2);
+					iTop = (int)(this.Size.Height/2 - szF.Height/2);
 					break;
 					
 				case ContentAlignment.BottomLeft:
 				case ContentAlignment.BottomCenter:
 				case ContentAlignment.BottomRight:
 					if(p_sf != null) p_sf.LineAlignment = StringAlignment.Far;
-					fTop = (int)(this.Size.Height - szF.Height);
+					iTop = (int)(this.Size.Height - szF.Height);
 					break;
 			}
 			// Moves the text origin up by one pixel less than the line width, so a 1-pixel line
 			// stays at the computed top and a 3-pixel line sits 2 pixels higher.
-			fTop -= (int)m_dLineWidth-1;
+			iTop -= (int)m_dLineWidth-1;
 			
-			return new Point(fLeft, fTop);
+			return new Point(iLeft, iTop);
 		}
 		
 		private void DrawLine(Graphics p_Graphics, bool p_bScreen)
@@ -160,10 +160,10 @@ namespace Zalrotor.Scope.UI.CommonControls
 		/// Draws a white box with a border and a filled strip of m_dArrowWidth pixels on the right
 		/// that holds the arrow glyph, then centers the text in the rest of the box.
 		/// </summary>
-		private void DrawArrow(Graphics p_Graphics, bool b_pScreen, ColorSchemes p_eDrawMode)
+		private void DrawArrow(Graphics p_Graphics, bool p_bScreen, ColorSchemes p_eDrawMode)
 		{
 			Rectangle r = this.ClientRectangle;
-			if(b_pScreen) r = this.RectangleToScreen(r);
+			if(p_bScreen) r = this.RectangleToScreen(r);
 			
 			Brush backBrush;
 			if(p_eDrawMode == ColorSchemes.Color)
@@ -185,7 +185,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 			// coordinates.
 			r = new Rectangle(this.ClientRectangle.Right-m_dArrowWidth, this.ClientRectangle.Top,
 				m_dArrowWidth, this.ClientRectangle.Height);
-			if(b_pScreen) r = this.RectangleToScreen(r);
+			if(p_bScreen) r = this.RectangleToScreen(r);
 				
 			p_Graphics.FillRectangle(backBrush, r);
 			ControlPaint.DrawBorder(p_Graphics, r, penColor, System.Windows.Forms.ButtonBorderStyle.Solid);
@@ -205,7 +205,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 			
 			r = new Rectangle(this.ClientRectangle.Left, this.ClientRectangle.Top,
 				this.ClientRectangle.Width - m_dArrowWidth, this.ClientRectangle.Height);
-			if(b_pScreen) r = this.RectangleToScreen(r);
+			if(p_bScreen) r = this.RectangleToScreen(r);
 			
 			// Draws the label text in the same fixed font and black brush as the arrow, not in
 			// this.Font or ForeColor.
@@ -252,7 +252,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 		{
 			if(!this.Visible) return false;
 			
-			float fnWide = 1;
+			float fBorderWidth = 1;
 			
 			Brush backBrush = null;
 			Brush textBrush = null;
@@ -293,8 +293,8 @@ namespace Zalrotor.Scope.UI.CommonControls
 			if(this.BorderStyle != BorderStyle.None)
 			{
 				// A Fixed3D border is drawn as a 2-pixel black line instead of a sunken edge.
-				if(this.BorderStyle == BorderStyle.Fixed3D) fnWide = 2;
-				using(Pen borderPen = new Pen(Color.Black, fnWide))
+				if(this.BorderStyle == BorderStyle.Fixed3D) fBorderWidth = 2;
+				using(Pen borderPen = new Pen(Color.Black, fBorderWidth))
 				{
 					p_objGrx.DrawRectangle(borderPen, r);
 				}

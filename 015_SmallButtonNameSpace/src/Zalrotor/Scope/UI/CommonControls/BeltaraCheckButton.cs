@@ -1646,11 +1646,11 @@ namespace Zalrotor.Scope.UI.CommonControls
                 // The text is measured with the control's own Font rather than the caption's font.
                 // It needs a window handle, so reading this forces the handle to be created.
                 Graphics g = Graphics.FromHwnd(Handle);
-                SizeF strWidth = g.MeasureString(m_lblCaption.Text, this.Font);
+                SizeF textSize = g.MeasureString(m_lblCaption.Text, this.Font);
                 g.Dispose();
                 // Multiline here means wider than the control. For example, text measuring 80 px
                 // in a control 65 px wide returns true.
-                if ((int)strWidth.Width > Width)
+                if ((int)textSize.Width > Width)
                     return true;
                 return false;
             }

@@ -1432,35 +1432,35 @@ namespace Zalrotor.Scope.UI.CommonControls
             #region
             if (ButtonLabel == ButtonLabelOption.Top || ButtonLabel == ButtonLabelOption.Bottom)
             {
-                Point m_obj_lbl_cpt_point = new Point(m_lblCaption.ClientRectangle.X, m_lblCaption.ClientRectangle.Y);
+                Point captionPoint = new Point(m_lblCaption.ClientRectangle.X, m_lblCaption.ClientRectangle.Y);
                 // Drawing is done in screen coordinates, so the target Graphics is taken to cover
                 // the whole screen.
-                Point m_lbl_cap_point_scrn = this.PointToScreen(m_obj_lbl_cpt_point);
-                StringFormat m_obj_caption_align = new StringFormat();
-                m_obj_caption_align.LineAlignment = StringAlignment.Far;
-                m_obj_caption_align.Alignment = StringAlignment.Center;
-                Brush m_lable_brush = new SolidBrush(this.ForeColor);
+                Point captionScreenPoint = this.PointToScreen(captionPoint);
+                StringFormat captionFormat = new StringFormat();
+                captionFormat.LineAlignment = StringAlignment.Far;
+                captionFormat.Alignment = StringAlignment.Center;
+                Brush captionBrush = new SolidBrush(this.ForeColor);
                 try
                 {
-                    buttonImageGraphics.DrawString(m_lblCaption.Text, m_btnPush.Font, m_lable_brush,
-                        new Rectangle(m_lbl_cap_point_scrn.X, m_lbl_cap_point_scrn.Y, m_lblCaption.Width, m_lblCaption.Height),
-                         m_obj_caption_align);
+                    buttonImageGraphics.DrawString(m_lblCaption.Text, m_btnPush.Font, captionBrush,
+                        new Rectangle(captionScreenPoint.X, captionScreenPoint.Y, m_lblCaption.Width, m_lblCaption.Height),
+                         captionFormat);
                 }
                 finally
                 {
-                    if (null != m_lable_brush)
-                        m_lable_brush.Dispose();
+                    if (null != captionBrush)
+                        captionBrush.Dispose();
                 }
-                    if (null != m_obj_caption_align)
+                    if (null != captionFormat)
                     {
-                        m_obj_caption_align.Dispose();
-                        m_obj_caption_align = null;
+                        captionFormat.Dispose();
+                        captionFormat = null;
                     }
             }
                         #endregion
 
-            Point p_i_value = this.PointToScreen(new Point(m_btnPush.Location.X, m_btnPush.Location.Y));
-            Rectangle theRect = new Rectangle(p_i_value, m_btnPush.Size);
+            Point buttonScreenPoint = this.PointToScreen(new Point(m_btnPush.Location.X, m_btnPush.Location.Y));
+            Rectangle theRect = new Rectangle(buttonScreenPoint, m_btnPush.Size);
 
             switch (m_eControlSizeMode)
             {

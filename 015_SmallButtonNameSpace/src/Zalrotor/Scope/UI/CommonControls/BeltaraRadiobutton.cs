@@ -599,21 +599,21 @@ namespace Zalrotor.Scope.UI.CommonControls
 
 			Graphics grxObject = p_objGrx;
 
- 			Point the_loc_center = new Point( (this.ClientRectangle.X) ,(this.ClientRectangle.Y)) ;
+ 			Point screenLocation = new Point( (this.ClientRectangle.X) ,(this.ClientRectangle.Y)) ;
 
-			the_loc_center = this.PointToScreen(the_loc_center);
+			screenLocation = this.PointToScreen(screenLocation);
 
 			if(Appearance == Appearance.Normal)
 			{
-                DrawNormalRadioButton(p_objGrx, new Rectangle(the_loc_center, this.ClientRectangle.Size), p_eDrawMode);
+                DrawNormalRadioButton(p_objGrx, new Rectangle(screenLocation, this.ClientRectangle.Size), p_eDrawMode);
 				return true;
 			}
 
 
 			if(ButtonLabel == ButtonLabelOption.ButtonText || ButtonLabel == ButtonLabelOption.LeftText)
 			{
-				Point the_loc = new Point(m_lblCaption.ClientRectangle.X, m_lblCaption.ClientRectangle.Y);
-				Point the_ButtonLocation = this.PointToScreen(the_loc);
+				Point captionPoint = new Point(m_lblCaption.ClientRectangle.X, m_lblCaption.ClientRectangle.Y);
+				Point captionScreenPoint = this.PointToScreen(captionPoint);
 				
 				StringFormat strFormat = new StringFormat();
 				strFormat.LineAlignment = StringAlignment.Far;
@@ -622,7 +622,7 @@ namespace Zalrotor.Scope.UI.CommonControls
                      grxObject.DrawString(m_lblCaption.Text, 
                                           this.Font,
                                           brush, 
-                                          new Rectangle(the_ButtonLocation.X, the_ButtonLocation.Y, m_lblCaption.Width, m_lblCaption.Height),
+                                          new Rectangle(captionScreenPoint.X, captionScreenPoint.Y, m_lblCaption.Width, m_lblCaption.Height),
                                           strFormat);
                 brush.Dispose();
                 
@@ -630,8 +630,8 @@ namespace Zalrotor.Scope.UI.CommonControls
                 strFormat = null;
 			}
 
-            Point the_loc_new = this.PointToScreen(new Point(RadioDrawRect.X, RadioDrawRect.Y));
-			Rectangle newRect = new Rectangle(the_loc_new, RadioDrawRect.Size);
+            Point buttonScreenPoint = this.PointToScreen(new Point(RadioDrawRect.X, RadioDrawRect.Y));
+			Rectangle newRect = new Rectangle(buttonScreenPoint, RadioDrawRect.Size);
 
 			switch(m_eControlSizeMode)
 			{
@@ -657,7 +657,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 			if(Appearance == Appearance.Button)
 					DrawButtonFace(grxObject,newRect, p_eDrawMode);
 			else
-				DrawButtonFace(grxObject,new Rectangle(the_loc_center, this.ClientRectangle.Size),p_eDrawMode);
+				DrawButtonFace(grxObject,new Rectangle(screenLocation, this.ClientRectangle.Size),p_eDrawMode);
 
 			return true;
 		}
@@ -963,7 +963,7 @@ namespace Zalrotor.Scope.UI.CommonControls
         private void DrawButtonFace(Graphics p_objG , Rectangle p_rect , ColorSchemes p_eDrawMode)
 		{
             System.Drawing.SolidBrush brush = null;
-            System.Drawing.Brush brush1 = null;
+            System.Drawing.Brush imageBrush = null;
 
             // Light and Print schemes switch text to white when checked, for the darker pressed
             // skin; the Dark scheme always uses the standard text colour and the chosen image
@@ -973,19 +973,19 @@ namespace Zalrotor.Scope.UI.CommonControls
                 if (Checked)
                 {
                     brush = new SolidBrush(BeltaraColors.White);
-                    brush1 = new SolidBrush(Color.White);
+                    imageBrush = new SolidBrush(Color.White);
                 }
                 else
                 {
                     brush = new SolidBrush(ButtonConsts.TextColor);
-                    brush1 = new SolidBrush(ButtonConsts.TextColor);
+                    imageBrush = new SolidBrush(ButtonConsts.TextColor);
                 
                 }
             }
             else
             {
                 brush = new SolidBrush(ButtonConsts.TextColor);
-                brush1 = new SolidBrush(this.m_ImageColor);
+                imageBrush = new SolidBrush(this.m_ImageColor);
                 
             }
 			StringFormat strFormat = StringFormattHelper.GetStringFormat(TextAlign);
@@ -1007,10 +1007,10 @@ namespace Zalrotor.Scope.UI.CommonControls
 			            BeltaraButtonRenderer.DrawAIImage(p_objG,p_rect,m_objCustomVectorImage,this.Checked);
 					break;
 				case FaceContentOption.TextAndImageOnLeft:
-                    BeltaraButtonRenderer.DrawLeftImageText(p_objG, m_strButtonText, this.Font, p_rect, brush, brush1, strFormat, drawingSize, drawingMargin, (int)drawingType);
+                    BeltaraButtonRenderer.DrawLeftImageText(p_objG, m_strButtonText, this.Font, p_rect, brush, imageBrush, strFormat, drawingSize, drawingMargin, (int)drawingType);
                     break;
 				case FaceContentOption.TextAndImageOnTop:
-                    BeltaraButtonRenderer.DrawTopImageText(p_objG, m_strButtonText, this.Font, p_rect, brush, brush1, strFormat, drawingSize, drawingMargin, (int)drawingType);
+                    BeltaraButtonRenderer.DrawTopImageText(p_objG, m_strButtonText, this.Font, p_rect, brush, imageBrush, strFormat, drawingSize, drawingMargin, (int)drawingType);
                     break;
             
             }
@@ -1022,10 +1022,10 @@ namespace Zalrotor.Scope.UI.CommonControls
 				brush = null;
 			}
 			
-			if (brush1 != null)
+			if (imageBrush != null)
 			{
-				brush1.Dispose();
-				brush1 = null;
+				imageBrush.Dispose();
+				imageBrush = null;
 			}
 		}
 
@@ -1188,7 +1188,7 @@ namespace Zalrotor.Scope.UI.CommonControls
 		}
         private void SetVectorImageSource()
         {
- 			String the_strParam = null;
+ 			String strClassName = null;
 
 			if(m_objIcons == null)
 				return;
@@ -1200,8 +1200,8 @@ namespace Zalrotor.Scope.UI.CommonControls
 			{
 				if(m_strUIParamID != null && m_objISDBParam != null)
 				{
-					the_strParam = m_strUIParamID + "+" + m_strUICurrentStringValue;
-					m_objIcons.GetInstanceForClassName(the_strParam,true,out m_objIconGraphics);
+					strClassName = m_strUIParamID + "+" + m_strUICurrentStringValue;
+					m_objIcons.GetInstanceForClassName(strClassName,true,out m_objIconGraphics);
 					if(m_objIconGraphics != null)
 						m_strIconGraphicsName = m_objIconGraphics.GetType().ToString();
 				}
@@ -1552,12 +1552,12 @@ namespace Zalrotor.Scope.UI.CommonControls
             }
             else
             {
-                UIUpdateDelegate d = new UIUpdateDelegate(UpdateISDBData);
-                Object[] o = new Object[1];
-                o[0] = p_NotifyObject;
+                UIUpdateDelegate updateDelegate = new UIUpdateDelegate(UpdateISDBData);
+                Object[] updateArgs = new Object[1];
+                updateArgs[0] = p_NotifyObject;
 
                 Trace.WriteLine("RadioButton : Delegate Invoked");
-                this.BeginInvoke(d,o);
+                this.BeginInvoke(updateDelegate,updateArgs);
             }
         }
  
