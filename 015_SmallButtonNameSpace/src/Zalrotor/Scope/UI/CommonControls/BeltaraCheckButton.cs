@@ -1813,8 +1813,7 @@ namespace Zalrotor.Scope.UI.CommonControls
         {
             // A hidden control draws nothing into the capture and reports false, so the caller can
             // skip it.
-            bool p_bVisible = this.Visible;
-            if (p_bVisible == false)
+            if (this.Visible == false)
                 return false;
 
             Graphics graphics = p_objGrx;

@@ -590,13 +590,11 @@ namespace Zalrotor.Scope.UI.CommonControls
 
                 case FaceContentOption.ImageText:                    
 
-                    string txt = GetButtonText();
-                    BeltaraButtonRenderer.DrawLeftImageText(p_objG, txt, m_btnPush.Font, p_rect, BackTextBrush, DrawingBrush, drawFormat, drawingSize, drawingMargin, (int)drawingType);
+                    BeltaraButtonRenderer.DrawLeftImageText(p_objG, GetButtonText(), m_btnPush.Font, p_rect, BackTextBrush, DrawingBrush, drawFormat, drawingSize, drawingMargin, (int)drawingType);
                     break;
 
                 case FaceContentOption.TextImage:
-                    string txt2 = GetButtonText();
-                    BeltaraButtonRenderer.DrawTopImageText(p_objG, txt2, m_btnPush.Font, p_rect, BackTextBrush, DrawingBrush, drawFormat, drawingSize, drawingMargin, (int)drawingType);
+                    BeltaraButtonRenderer.DrawTopImageText(p_objG, GetButtonText(), m_btnPush.Font, p_rect, BackTextBrush, DrawingBrush, drawFormat, drawingSize, drawingMargin, (int)drawingType);
                 break;
             }
             // Brushes and the string format are created on every paint and disposed here, after

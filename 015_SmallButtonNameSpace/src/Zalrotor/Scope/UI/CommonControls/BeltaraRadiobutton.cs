@@ -1676,19 +1676,19 @@ namespace Zalrotor.Scope.UI.CommonControls
 			if(m_eControlSizeMode == ControlSizeOption.Default)
 			{
 				theTransformMatrix = btnImage.StandardTransform((RectangleF)RadioDrawRect);
-				theRegion = btnImage.Region((System.Drawing.Drawing2D.Matrix)theTransformMatrix);
+				theRegion = btnImage.Region(theTransformMatrix);
 				boundingbox = btnImage.BoundingBox(theTransformMatrix);
 			}
 			else if(m_eControlSizeMode == ControlSizeOption.Small)
 			{
 				theTransformMatrix = m_objSmallBtnGraphix.StandardTransform((RectangleF)RadioDrawRect);
-				theRegion = m_objSmallBtnGraphix.Region((System.Drawing.Drawing2D.Matrix)theTransformMatrix);
+				theRegion = m_objSmallBtnGraphix.Region(theTransformMatrix);
 				boundingbox = m_objSmallBtnGraphix.BoundingBox(theTransformMatrix);
 			}
 			else if(m_eControlSizeMode == ControlSizeOption.Large)
 			{
 				theTransformMatrix = m_objLargeBtnGraphix.StandardTransform((RectangleF)RadioDrawRect);
-				theRegion = m_objLargeBtnGraphix.Region((System.Drawing.Drawing2D.Matrix)theTransformMatrix);
+				theRegion = m_objLargeBtnGraphix.Region(theTransformMatrix);
 				boundingbox = m_objLargeBtnGraphix.BoundingBox(theTransformMatrix);
 			}
 
