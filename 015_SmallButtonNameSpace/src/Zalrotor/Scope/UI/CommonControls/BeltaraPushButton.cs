@@ -511,8 +511,8 @@ namespace Zalrotor.Scope.UI.CommonControls
         {
             if (null != m_objISDBParam)
             {
-                // Setting ButtonText also raises ChangeString, so resolving an index notifies
-                // listeners even when the text is unchanged.
+                // When the label list is loaded, setting ButtonText also raises ChangeString, so
+                // resolving an index notifies listeners even when the text is unchanged.
                 if (null != m_sLabel)
                     ButtonText = m_sLabel[m_lUICurrentEnumIndex];
                 m_lUIParamEnumID = m_lUICurrentEnum = m_UIEnumList[m_lUICurrentEnumIndex];
