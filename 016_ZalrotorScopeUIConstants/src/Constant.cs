@@ -33,7 +33,7 @@ namespace Zalrotor.Scope.UI.Constants
         /// <summary>
         /// Width of the control panel window
         /// </summary>
-        public static int m_iControlWindowWidth = 1024 - Constant.m_iControlWindowWidthInset - 4;
+        public static int m_iControlWindowWidth = (int)LCDSize.WidthInPixels - Constant.m_iControlWindowWidthInset - 4;
 
         /// <summary>
         /// Height of the menu bar.

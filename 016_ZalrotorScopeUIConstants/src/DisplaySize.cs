@@ -70,9 +70,9 @@ namespace Zalrotor.Scope.UI.Constants
             // DisplayType reads as the enum's default and all sizes are zero.
             if (displaySize == DisplayConfiguration.Xga)
             {
-                m_iScreenWidth = 1024;
-                m_iScreenHeight = 768;
-                m_iMenuBarHeight = 32;
+                m_iScreenWidth = (int)LCDSize.WidthInPixels;
+                m_iScreenHeight = (int)LCDSize.HeightInPixels;
+                m_iMenuBarHeight = Constant.m_iMainMenuHeight;
                 m_objDisplayType = DisplayConfiguration.Xga;
                 // The control window is inset from the full screen width, 1007 pixels for Xga, so
                 // it leaves room for the scroll bars.
