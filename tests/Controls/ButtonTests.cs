@@ -26,7 +26,6 @@ namespace Tests.Controls
             return push;
         }
 
-        // Job 1
         [Fact]
         public void PushButton_writes_its_value_on_a_click_inside_it_or_Enter_with_the_parameters_labels()
         {
@@ -86,7 +85,6 @@ namespace Tests.Controls
             });
         }
 
-        // Job 2
         [Fact]
         public void CheckButton_toggles_its_parameter_follows_it_and_clicks_once_confirmed_or_at_once_unbound()
         {
@@ -120,7 +118,6 @@ namespace Tests.Controls
             Run(() => form.Dispose());
         }
 
-        // Job 3
         [Fact]
         public void RadioButtons_select_their_value_follow_it_and_hide_or_grey_with_its_lists()
         {
@@ -190,7 +187,6 @@ namespace Tests.Controls
             });
         }
 
-        // Job 7
         [Fact]
         public void A_button_shows_the_icon_its_value_names_and_draws_a_custom_vector_image()
         {

@@ -17,7 +17,6 @@ namespace Tests.Controls
         /// <summary>The pad's buttons: its children after the caption and the More button.</summary>
         private static Control[] Buttons(TalveVik pad) { return pad.Controls.Cast<Control>().Skip(2).ToArray(); }
 
-        // Job 4
         [Fact]
         public void A_radio_pad_has_a_button_per_enabled_value_and_reports_a_click_then_its_confirmation()
         {

@@ -15,7 +15,6 @@ namespace Tests.Controls
     {
         public WindowTests(IsdbFixture ui) { }
 
-        // Job 5
         [Fact]
         public void A_control_window_draws_its_caption_shadow_and_children_in_colour_and_outlines_them_otherwise()
         {
@@ -84,7 +83,6 @@ namespace Tests.Controls
             Assert.Equal(1, clicks);
         }
 
-        // Job 6
         [Fact]
         public void ValvaRix_fills_or_outlines_its_background_by_mode_and_scheme()
         {

@@ -18,7 +18,7 @@ namespace Tests.ISDBClient
             m_Ui = ui;
         }
 
-        // Job 1: parameters by name and index.
+        // Parameters by name and index.
         [Fact]
         public void FindsAParameterByNameInAnyCaseAndTheElementsOfAnIndexedOne()
         {
@@ -39,7 +39,7 @@ namespace Tests.ISDBClient
             Assert.Throws<ArgumentException>(() => Isdb["Brightness"][0]);
         }
 
-        // Job 2: values, labels, units, ranges and enumerations.
+        // Values, labels, units, ranges and enumerations.
         [Fact]
         public void ReadsAndWritesValuesLabelsRangesAndEnumerations()
         {
@@ -105,7 +105,7 @@ namespace Tests.ISDBClient
             }
         }
 
-        // Job 3: notifications on the control's thread.
+        // Notifications on the control's thread.
         [Fact]
         public void EveryWriteNotifiesOnTheControlsThreadUntilTheSubscriberLeaves()
         {
@@ -212,7 +212,7 @@ namespace Tests.ISDBClient
             }
         }
 
-        // Job 4: escapes to Unicode and the formatted limits.
+        // Escapes to Unicode and the formatted limits.
         [Fact]
         public void ConvertsEscapesAndFormatsLimitsInEngineeringUnits()
         {
