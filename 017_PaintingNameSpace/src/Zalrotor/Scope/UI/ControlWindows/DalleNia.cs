@@ -123,10 +123,10 @@ namespace Zalrotor.Scope.UI.ControlWindows
         public bool DrawScreenImage(System.Drawing.Graphics p_objGrx , ColorSchemes p_eDrawMode)
         {
             Rectangle objScreenBounds = this.ClientRectangle;
-            Point radioButton1Screen = new Point(0, 0);
-            radioButton1Screen = PointToScreen(radioButton1Screen);
-            objScreenBounds.Y = radioButton1Screen.Y;
-            objScreenBounds.X = radioButton1Screen.X;
+            Point screenLocation = new Point(0, 0);
+            screenLocation = PointToScreen(screenLocation);
+            objScreenBounds.Y = screenLocation.Y;
+            objScreenBounds.X = screenLocation.X;
             DrawControl(p_objGrx, p_eDrawMode, objScreenBounds);
 
             return true;
