@@ -259,8 +259,7 @@ namespace Admin.View
             try
             {
                 // Checks the old password of the session user before a password change is allowed.
-                bool bRet = GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.OldPassword);
-                return bRet;
+                return GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.OldPassword);
             }
             catch (Exception ex)
             {
@@ -277,8 +276,7 @@ namespace Admin.View
         {
             try
             {
-                bool bRet = GlobalDataService.ChangePassword(cSession.UserID, view.NewPassword);
-                return bRet;
+                return GlobalDataService.ChangePassword(cSession.UserID, view.NewPassword);
             }
             catch (Exception ex)
             {
@@ -295,8 +293,7 @@ namespace Admin.View
         {
             try
             {
-                bool bRet = GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
-                return bRet;
+                return GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
             }
             catch (Exception ex)
             {
@@ -313,8 +310,7 @@ namespace Admin.View
         {
             try
             {
-                bool bRet = GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
-                return bRet;
+                return GlobalDataService.AuthenticateUserCredentials(cSession.UserID, view.Password);
             }
             catch (Exception ex)
             {
@@ -332,9 +328,9 @@ namespace Admin.View
             uint returnValue;
             bool bRet;
             bool bRet1, bRet2;
-            bool checktemp = false;
+            bool bNonBlank = false;
             string tempHostName = string.Empty;
-            string tempDesc = string.Empty;
+            string tempChar = string.Empty;
             try
             {
                 int hostNameLength = view.HostName.Length;
@@ -343,14 +339,14 @@ namespace Admin.View
                 // blank; tabs and other whitespace are treated as content.
                 for (int count = 0; count < hostNameLength; count++)
                 {
-                    tempDesc = tempHostName[count].ToString();
-                    if (tempDesc != " ")
+                    tempChar = tempHostName[count].ToString();
+                    if (tempChar != " ")
                     {
-                        checktemp = true;
+                        bNonBlank = true;
                         break;
                     }
                 }
-                if (checktemp == false)
+                if (bNonBlank == false)
                     view.HostName = GlobalDataService.getDefaultHostname();
 
                 ManagementObject thisComputer = new ManagementObject("root\\CIMV2", "Win32_ComputerSystem.Name='" + Environment.MachineName + "'", null);
@@ -411,23 +407,23 @@ namespace Admin.View
         {
             bool bRet;
             bool bRet1, bRet2, bRet3;
-            bool checktemp = false;
-            string tempHostName = string.Empty;
-            string tempDesc = string.Empty;
+            bool bNonBlank = false;
+            string tempDescription = string.Empty;
+            string tempChar = string.Empty;
             try
             {
                 int desLength = view.Description.Length;
-                tempHostName = view.Description;
+                tempDescription = view.Description;
                 for (int count = 0; count < desLength; count++)
                 {
-                    tempDesc = tempHostName[count].ToString();
-                    if (tempDesc != " ")
+                    tempChar = tempDescription[count].ToString();
+                    if (tempChar != " ")
                     {
-                        checktemp = true;
+                        bNonBlank = true;
                         break;
                     }
                 }
-                if (checktemp == false)
+                if (bNonBlank == false)
                     view.Description = GlobalDataService.getDefaultHostname();
 
 

@@ -287,8 +287,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast the value appropriately.
-                Single SynchVal = (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
-                return SynchVal;
+                return (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
             }
             set
             {
@@ -309,8 +308,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast value appropriately.
-                Single ParmValue = (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Value").GetValue(this.m_IFloatParam, null);
-                return ParmValue;
+                return (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Value").GetValue(this.m_IFloatParam, null);
             }
             set
             {
@@ -334,8 +332,7 @@ namespace Zalrotor.Scope.ISDBClient
             get
             {
                 // Cast the value appropriately.
-                Single SynchVal = (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
-                return SynchVal;
+                return (Single)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("SyncValue").GetValue(this.m_IFloatParam, null);
             }
             set
             {
@@ -360,9 +357,9 @@ namespace Zalrotor.Scope.ISDBClient
         {
             // The values come back boxed as Single, the native type. Callers must unbox them as
             // float, not as double.
-            p_objMinVal = (Object)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MinRange").GetValue(this.m_IFloatParam, null);
-            p_objMaxVal = (Object)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MaxRange").GetValue(this.m_IFloatParam, null);
-            p_objResVal = (Object)this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Resolution").GetValue(this.m_IFloatParam, null);
+            p_objMinVal = this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MinRange").GetValue(this.m_IFloatParam, null);
+            p_objMaxVal = this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("MaxRange").GetValue(this.m_IFloatParam, null);
+            p_objResVal = this.m_IFloatParam.GetType().GetInterface("IFloatParam").GetProperty("Resolution").GetValue(this.m_IFloatParam, null);
         }
 
 
