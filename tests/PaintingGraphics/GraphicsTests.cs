@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.PaintingGraphics
 {
-    // The web site's 007_Common is a namespace Common too.
+    // The web site's Common is a namespace Common too.
     using Common = PaintingNameSpace.Common;
 
     public class GraphicsTests
