@@ -117,7 +117,7 @@ namespace Tests.Base
             Assert.Equal(seed.GetValue("DriverURL"), lib.GetDriverURL());
             Assert.Equal(seed.GetValue("CompliantClass"), lib.GetLxiCompliantClass());
             Assert.Equal(seed.GetValue("Version"), lib.GetLxiVersion());
-            Assert.Equal(Path.Combine(TestEnvironment.Root, "013_LXIBELTARA", "src") + @"\", lib.GetRootLocation());
+            Assert.Equal(Path.Combine(TestEnvironment.Root, "LXIBELTARA", "src") + @"\", lib.GetRootLocation());
         }
 
         [Fact]

@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests.Web
 {
     /// <summary>
-    /// The site started as its README command starts it (013_LXIBELTARA/host/start.sh), serving a copy of
+    /// The site started as its README command starts it (LXIBELTARA/host/start.sh), serving a copy of
     /// the site's folder in the test's run folder with an identification XML as the tray program writes
     /// it; stopped with stop.sh at the end. Requests go through a plain WebClient.
     /// </summary>
@@ -46,9 +46,9 @@ namespace Tests.Web
         public SiteHost()
         {
             TestEnvironment.Ensure();
-            foreach (string file in Directory.GetFiles(Path.Combine(TestEnvironment.Root, "013_LXIBELTARA", "src"), "*", SearchOption.AllDirectories))
+            foreach (string file in Directory.GetFiles(Path.Combine(TestEnvironment.Root, "LXIBELTARA", "src"), "*", SearchOption.AllDirectories))
             {
-                string copy = Folder + file.Substring(Path.Combine(TestEnvironment.Root, "013_LXIBELTARA", "src").Length);
+                string copy = Folder + file.Substring(Path.Combine(TestEnvironment.Root, "LXIBELTARA", "src").Length);
                 Directory.CreateDirectory(Path.GetDirectoryName(copy));
                 File.Copy(file, copy, true);
             }
@@ -91,7 +91,7 @@ namespace Tests.Web
 
         private Process Start(string script)
         {
-            ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + Path.Combine(TestEnvironment.Root, "013_LXIBELTARA", "host", script) + "\"")
+            ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + Path.Combine(TestEnvironment.Root, "LXIBELTARA", "host", script) + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             foreach (KeyValuePair<string, string> setting in settings)
                 start.EnvironmentVariables[setting.Key] = setting.Value;
