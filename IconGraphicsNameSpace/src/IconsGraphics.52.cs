@@ -1,6 +1,0 @@
-namespace IconGraphicsNameSpace
-{
-	public partial class IconsGraphics : IconGraphicsNameSpace.Common, IconGraphicsNameSpace.IAIGraphicObject
-	{
-	}
-}
