@@ -18,7 +18,7 @@ namespace IconGraphicsNameSpace
         /// </summary>
         public partial class HighInfo : Common, IAIGraphicObject
         {
-#if false // Children and Name are IconsGraphics.33.cs's
+#if false // Children and Name are IconsGraphics.HighInfo.Paint.cs's
             /// <summary>
             /// This hands out the array field itself, not a copy. Changes made through it are seen
             /// by every caller and by this object.

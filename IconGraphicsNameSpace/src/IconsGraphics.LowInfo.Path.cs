@@ -17,7 +17,7 @@ namespace IconGraphicsNameSpace
         /// </summary>
         public partial class LowInfo : Common, IAIGraphicObject 
         {
-#if false // Children and Name are LowInfo.cs's
+#if false // Children and Name are IconsGraphics.LowInfo.Paint.cs's
 		    /// <summary>
 		    /// Returns null rather than an empty array, so callers must check for null before
 		    /// enumerating, as the constructor does.

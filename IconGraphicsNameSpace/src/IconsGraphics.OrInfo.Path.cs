@@ -376,7 +376,7 @@ public partial class OrInfo : Common, IAIGraphicObject
             hash.Add(go.Name.ToLower(), go);
         }
 	}
-#if false // Children and Name are IconsGraphics.OrInfo.2.cs's
+#if false // Children and Name are IconsGraphics.OrInfo.Children.cs's
     /// <summary>
     /// Returns a new empty array on every call. Callers can iterate over it without a null check,
     /// and changing the array has no effect on this object.

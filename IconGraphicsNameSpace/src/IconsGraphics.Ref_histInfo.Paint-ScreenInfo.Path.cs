@@ -619,7 +619,7 @@ namespace IconGraphicsNameSpace
                 }
             }
 
-#if false // Children and Name are IconsGraphics.133.cs's
+#if false // Children and Name are IconsGraphics.ScreenInfo.Paint-SinInfo.Path.cs's
             /// <summary>The Children of the objects.</summary>
             public override IAIGraphicObject[] Children
             {
