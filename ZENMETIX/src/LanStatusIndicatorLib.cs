@@ -496,7 +496,7 @@ namespace ZENMETIX
                 try
                 {
                     System.Management.ManagementBaseObject inPar = mo.GetMethodParameters("Rename");
-                    inPar["Name"] = GetLANHostName();
+                    inPar["Name"] = hostname;
                     mo.InvokeMethod("Rename", inPar, null);
                     result = true;
                 }
@@ -1121,7 +1121,7 @@ namespace ZENMETIX
 
                 int value = (int)regKeyIfParam.GetValue(@"IPAutoconfigurationEnabled");
                 regKeyIfParam.Close();
-                return true;
+                return value != 0;
             }
             catch (Exception)
             {
@@ -1155,7 +1155,8 @@ namespace ZENMETIX
                     bRes = false;
                 }
 
-                regKeyState.Close();
+                if (regKeyState != null)
+                    regKeyState.Close();
             }
             catch (Exception)
             {
@@ -1244,7 +1245,7 @@ namespace ZENMETIX
             //Enumrate through all the event logs information and the latest event Instance id is set to the lateste Event Entry
             foreach (EventLogEntry logEntry in log.Entries)
             {
-                if (logEntry.InstanceId == 4199)
+                if ((logEntry.InstanceId & 0xFFFF) == 4199)
                     lastEventEntry = logEntry;
             }
 

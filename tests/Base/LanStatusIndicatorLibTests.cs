@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Management;
@@ -76,10 +77,14 @@ namespace Tests.Base
             Assert.False(lib.IsAutoIPEnabled());
             Assert.True(lib.AutoIpEnable());
             Assert.True(lib.IsAutoIPEnabled());
+            Registry.LocalMachine.OpenSubKey(adapterKey, true).SetValue("IPAutoconfigurationEnabled", 0);
+            Assert.False(lib.IsAutoIPEnabled());
             Assert.True(lib.DhcpEnable());
             Assert.True(lib.IcmpPingEnable());
             Assert.Equal(1, Registry.LocalMachine.OpenSubKey(adapterKey).GetValue("EnableDHCP"));
             Assert.Equal(1, Registry.LocalMachine.OpenSubKey(lib.GetTcpipParameterRegistryPath()).GetValue("EnableICMPRedirect"));
+            // Without the DisableDHCPMediaSense key, media sense is on.
+            Assert.True(lib.IsDHCPMediaSenseDisabled());
         }
 
         [Fact]
@@ -93,10 +98,20 @@ namespace Tests.Base
             Assert.True(lib.SetUserServiceName("Scope on bench 3"));
             Assert.Equal("Scope on bench 3", Lxi(@"\UserServiceName").GetValue("UserServiceName"));
 
-            // The computer is renamed to the registry's LAN host name, not to the argument.
-            Assert.True(lib.SetHostname("ignored"));
+            Assert.True(lib.SetHostname("bench-scope-3"));
             XElement rename = XElement.Load(Environment.GetEnvironmentVariable("LXI_WMI_STATE")).Elements("call").Last(c => (string)c.Attribute("method") == "Rename");
-            Assert.Equal("bench-scope", rename.Elements("argument").Single(a => (string)a.Attribute("name") == "Name").Value);
+            Assert.Equal("bench-scope-3", rename.Elements("argument").Single(a => (string)a.Attribute("name") == "Name").Value);
+        }
+
+        [Fact]
+        public void TheLastDuplicateAddressEventIsFoundInTheSystemLog()
+        {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(TestEnvironment.RunFolder, "eventlog"));
+            EventLog.CreateEventSource("Tcpip", "System");
+            Assert.Null(lib.GetLastDuplicateIpEvent());
+            // Windows logs event 4199 as an error, whose instance id carries the severity bits.
+            EventLog.WriteEvent("Tcpip", new EventInstance(0xC0001067, 0, EventLogEntryType.Error), "192.0.2.9");
+            Assert.Equal("192.0.2.9", lib.GetLastDuplicateIpEvent().ReplacementStrings[0]);
         }
 
         [Fact]
