@@ -195,11 +195,15 @@ namespace Zalrotor.Scope.UI.CommonControls
                         SetUICurrentEnumString();
                         m_strParamValue = m_strUICurrentStringValue;
 
-                        // This only ever disables; re-enabling happens in UpdateISDBData when the
-                        // grayed flag clears.
+                        // The button is enabled unless the current value is grayed, as in
+                        // UpdateISDBData.
                         if (m_objISDBParam.EnumValueGrayedList[m_lUICurrentEnumIndex])
                         {
                             this.Enabled = false;
+                        }
+                        else
+                        {
+                            this.Enabled = true;
                         }
 
                         if (m_eFaceContents == FaceContentOption.ImageText ||

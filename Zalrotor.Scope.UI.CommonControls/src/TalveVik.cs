@@ -404,11 +404,12 @@ namespace Zalrotor.Scope.UI.CommonControls
                 if (m_eActionType != value)
                 {
                     m_eActionType = value;
-                    // Buttons are rebuilt from the setting only when one is bound. Otherwise the
-                    // existing controls keep their old type until the text collection raises a
-                    // change.
+                    // Buttons are rebuilt from the setting when one is bound, otherwise from the
+                    // text collection, so every button is of the new type.
                     if (m_strUIParamID != null && m_objISDBParam != null)
                         GetButtons();
+                    else
+                        HandleButtonTextChange();
                     ArrangeMoreButtons();
                     if (m_objBtnImageList != null)
                         AssignButtonImages();
@@ -1430,6 +1431,7 @@ namespace Zalrotor.Scope.UI.CommonControls
         public void ClearControlList()
         {
             this.Controls.Clear();
+            m_iBtnPerPage = 0;
 
             if (m_objControls != null)
             {

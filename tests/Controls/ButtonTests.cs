@@ -64,6 +64,9 @@ namespace Tests.Controls
                 BeltaraPushButton local = new BeltaraPushButton { FaceContents = FaceContentOption.TextImage, EnumStrings = new[] { "a", "b", "c" }, IndexEnumString = 2 };
                 Form form = Show(grayed, step, local);
                 Assert.False(grayed.Enabled);
+                grayed.UICurrentStringValue = "PWIDTH";
+                grayed.UIParamIndex = 0;
+                Assert.True(grayed.Enabled);
                 Assert.True(step.Enabled);
                 Press(step, "m_btnPush", true);
                 Assert.Equal("CRMS", Measurement.StringValue);

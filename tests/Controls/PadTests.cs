@@ -5,6 +5,7 @@ using Tests.ISDBClient;
 using Xunit;
 using Zalrotor.Scope.ISDBClient;
 using Zalrotor.Scope.UI.CommonControls;
+using Zalrotor.Scope.UI.Constants;
 using static Tests.Controls.ControlsUi;
 
 namespace Tests.Controls
@@ -76,6 +77,25 @@ namespace Tests.Controls
                 Assert.Equal(new[] { false, false, false, true, true }, Buttons(pad).Select(b => b.Visible));
                 Press(more, "m_btnPush", true);
                 Assert.True(Buttons(pad)[0].Visible);
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void An_unbound_pad_rebuilds_its_buttons_for_a_new_action_and_pages_nothing_once_emptied()
+        {
+            Run(() =>
+            {
+                TalveVik pad = new TalveVik { ActionType = ActionType.Action };
+                foreach (string text in new[] { "One", "Two" })
+                    pad.ButtonTextArray.Add(new ButtonTextItem { Text = text, ShowButton = true });
+                Form form = Show(pad);
+                pad.ActionType = ActionType.Check;
+                Assert.Equal(new[] { "One", "Two" }, Buttons(pad).Select(b => ((BeltaraCheckButton)b).ButtonText));
+                pad.ButtonTextArray.Clear();
+                Assert.Empty(Buttons(pad));
+                using (Graphics g = form.CreateGraphics())
+                    Assert.True(pad.DrawScreenImage(g, ColorSchemes.ColorOnDot));
                 form.Dispose();
             });
         }
